@@ -1,0 +1,5 @@
+namespace AxGalleRix
+{
+    public delegate void _DTFBEvents_Evt_MeetingEventHandler(object sender, _DTFBEvents_Evt_MeetingEvent e); 
+
+}

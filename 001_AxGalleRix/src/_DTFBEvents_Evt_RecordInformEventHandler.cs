@@ -1,0 +1,5 @@
+namespace AxGalleRix
+{
+    public delegate void _DTFBEvents_Evt_RecordInformEventHandler(object sender, _DTFBEvents_Evt_RecordInformEvent e); 
+
+}
