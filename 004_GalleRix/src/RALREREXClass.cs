@@ -35,7 +35,7 @@ namespace GalleRix
         /// while renumbering it changes which COM member is reached.
         /// </summary>
         [DispId(((int)(1)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Login();
         
         /// <summary>
@@ -43,7 +43,7 @@ namespace GalleRix
         /// string and frees the native copy, so callers hold no native memory.
         /// </summary>
         [DispId(((int)(2)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetErrorMsg(int a_nErrCode);
         
@@ -52,11 +52,11 @@ namespace GalleRix
         /// named by the caller.
         /// </summary>
         [DispId(((int)(3)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Logout();
         
         [DispId(((int)(4)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetVersion();
         
@@ -66,7 +66,7 @@ namespace GalleRix
         /// link states.
         /// </summary>
         [DispId(((int)(5)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetPromptByAgentState(int a_nAgentState);
         
@@ -74,15 +74,15 @@ namespace GalleRix
         /// The busy code is a plain int forwarded with no range check in managed code.
         /// </summary>
         [DispId(((int)(6)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SayBusy(int a_nBusyCode);
         
         [DispId(((int)(7)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SayFree();
         
         [DispId(((int)(8)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void ResetAgent();
         
         /// <summary>
@@ -90,15 +90,15 @@ namespace GalleRix
         /// empty number is handled is decided on the COM side.
         /// </summary>
         [DispId(((int)(9)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void MakeCall([MarshalAs(UnmanagedType.BStr)] string a_sTelNumber, [MarshalAs(UnmanagedType.BStr)] string a_sCallerNum);
         
         [DispId(((int)(12)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void AnswerCall();
         
         [DispId(((int)(13)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void DropCall();
         
         /// <summary>
@@ -106,19 +106,19 @@ namespace GalleRix
         /// rather than one toggle, so the caller must know which one applies.
         /// </summary>
         [DispId(((int)(14)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void MuteOn();
         
         [DispId(((int)(15)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void MuteOff();
         
         [DispId(((int)(16)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Hold();
         
         [DispId(((int)(17)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Retrieve();
         
         /// <summary>
@@ -126,15 +126,15 @@ namespace GalleRix
         /// as strings. Listen, Insert, Intercept and Break below share this int-target shape.
         /// </summary>
         [DispId(((int)(18)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Instead(int a_nTargetAgent);
         
         [DispId(((int)(19)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Transfer([MarshalAs(UnmanagedType.BStr)] string a_sTelNumber, [MarshalAs(UnmanagedType.BStr)] string a_sCallerNum);
         
         [DispId(((int)(20)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void CancelTransfer();
         
         /// <summary>
@@ -142,27 +142,27 @@ namespace GalleRix
         /// VARIANT_BOOL. a_sAssociateData is a free-form string whose layout the component defines.
         /// </summary>
         [DispId(((int)(21)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void TransferToIvr([MarshalAs(UnmanagedType.BStr)] string a_sIvrFilePath, int a_nNode, bool a_bNeedReturn, [MarshalAs(UnmanagedType.BStr)] string a_sAssociateData);
         
         [DispId(((int)(22)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void MethodReserved();
         
         [DispId(((int)(23)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Listen(int a_nTargetAgent);
         
         [DispId(((int)(24)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Insert(int a_nTargetAgent);
         
         [DispId(((int)(25)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Intercept(int a_nTargetAgent);
         
         [DispId(((int)(26)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Break(int a_nTargetAgent);
         
         /// <summary>
@@ -170,7 +170,7 @@ namespace GalleRix
         /// checked in managed code.
         /// </summary>
         [DispId(((int)(27)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void ForceAgentState(int a_nTargetAgent, int a_nControlType);
         
         /// <summary>
@@ -178,19 +178,19 @@ namespace GalleRix
         /// first, then caller number.
         /// </summary>
         [DispId(((int)(28)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Meeting([MarshalAs(UnmanagedType.BStr)] string a_sTelNumber, [MarshalAs(UnmanagedType.BStr)] string a_sCallerNum);
         
         [DispId(((int)(29)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void CancelMeeting();
         
         [DispId(((int)(30)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SendFax([MarshalAs(UnmanagedType.BStr)] string a_sFilePath);
         
         [DispId(((int)(31)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void RecvFax([MarshalAs(UnmanagedType.BStr)] string a_sRecvFilePath);
         
         /// <summary>
@@ -198,11 +198,11 @@ namespace GalleRix
         /// marshaler.
         /// </summary>
         [DispId(((int)(32)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool GetAutoReconnect();
         
         [DispId(((int)(33)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool GetAutoAnswer();
         
         /// <summary>
@@ -210,7 +210,7 @@ namespace GalleRix
         /// so callers must parse it themselves.
         /// </summary>
         [DispId(((int)(34)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetAgentInfo();
         
@@ -219,15 +219,15 @@ namespace GalleRix
         /// GetPromptByAgentState.
         /// </summary>
         [DispId(((int)(35)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int GetAgentState();
         
         [DispId(((int)(36)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int GetAgentLineState();
         
         [DispId(((int)(37)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int GetAgentLinkState();
         
         /// <summary>
@@ -235,11 +235,11 @@ namespace GalleRix
         /// ties it to a specific call the caller started.
         /// </summary>
         [DispId(((int)(38)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int GetCallID();
         
         [DispId(((int)(39)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetOuterNumber();
         
@@ -248,12 +248,12 @@ namespace GalleRix
         /// does not set its dispatch number.
         /// </summary>
         [DispId(((int)(158)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetCalleeNumber();
         
         [DispId(((int)(40)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetCallInQueue();
         
@@ -262,7 +262,7 @@ namespace GalleRix
         /// interpret.
         /// </summary>
         [DispId(((int)(41)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetAllCallInQueue();
         
@@ -271,22 +271,22 @@ namespace GalleRix
         /// opened or checked here.
         /// </summary>
         [DispId(((int)(42)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetRecordFilePath();
         
         [DispId(((int)(43)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetLeaveWordFilePath();
         
         [DispId(((int)(44)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetFaxFilePath();
         
         [DispId(((int)(45)))]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetLogFileDirectory();
         
@@ -296,11 +296,11 @@ namespace GalleRix
         /// with in order to cancel it.
         /// </summary>
         [DispId(46)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool SubscribeData(int nType, int nParam);
         
         [DispId(47)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool CancelSubscribeData(int nType, int nParam);
         
         /// <summary>
@@ -308,19 +308,19 @@ namespace GalleRix
         /// None of them is validated in managed code.
         /// </summary>
         [DispId(152)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetAgentID(int newVal);
         
         [DispId(153)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetAgentGroup([MarshalAs(UnmanagedType.BStr)] string newVal);
         
         [DispId(154)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetAgentType(int newVal);
         
         [DispId(155)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetAgentExten(int newVal);
         
         /// <summary>
@@ -328,11 +328,11 @@ namespace GalleRix
         /// set by two calls.
         /// </summary>
         [DispId(156)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetAcdAddr([MarshalAs(UnmanagedType.BStr)] string newVal);
         
         [DispId(157)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetAcdPort(int newVal);
         
         /// <summary>
@@ -340,11 +340,11 @@ namespace GalleRix
         /// it back.
         /// </summary>
         [DispId(48)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetAssociateData([MarshalAs(UnmanagedType.BStr)] string a_sCaption, [MarshalAs(UnmanagedType.BStr)] string a_sContent);
         
         [DispId(49)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetAssociateData([MarshalAs(UnmanagedType.BStr)] string a_sCaption);
         
@@ -353,22 +353,22 @@ namespace GalleRix
         /// is empty or delimited, and how, is decided by the component.
         /// </summary>
         [DispId(50)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string QueryAgentListByAlerting();
         
         [DispId(51)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string QueryAgentListByTalking();
         
         [DispId(52)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string QueryAgentListByBusy();
         
         [DispId(53)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string QueryAgentListByFree();
         
@@ -376,7 +376,7 @@ namespace GalleRix
         /// Turns the same int busy code that SayBusy takes into prompt text.
         /// </summary>
         [DispId(54)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetPromptByBusyCode(int a_nBusyCode);
         
@@ -385,11 +385,11 @@ namespace GalleRix
         /// inside the COM object, not in managed state.
         /// </summary>
         [DispId(55)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void sysSetAutoReconnect(bool a_bAutoReconnect);
         
         [DispId(56)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void sysSetAutoAnswer(bool a_bAutoAnswer);
         
         /// <summary>
@@ -397,7 +397,7 @@ namespace GalleRix
         /// returns a string path.
         /// </summary>
         [DispId(57)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void sysSetLogFileDirectory([MarshalAs(UnmanagedType.BStr)] string a_sLogFileDir);
         
         /// <summary>
@@ -405,7 +405,7 @@ namespace GalleRix
         /// separate open and close methods.
         /// </summary>
         [DispId(58)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void sysLog(bool a_bOpen);
         
         /// <summary>
@@ -413,17 +413,17 @@ namespace GalleRix
         /// GetAgentLinkState.
         /// </summary>
         [DispId(59)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetPromptByAgentLineState(int a_nAgentLineState);
         
         [DispId(60)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetPromptByAgentLinkState(int a_nAgentLinkState);
         
         [DispId(61)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void sysShowLogInfo(bool a_bFlag);
         
         /// <summary>
@@ -431,7 +431,7 @@ namespace GalleRix
         /// on an agent other than the one held.
         /// </summary>
         [DispId(62)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void ForceAgentOut(int a_nAgentId, [MarshalAs(UnmanagedType.BStr)] string a_sReason);
         
         /// <summary>
@@ -439,14 +439,14 @@ namespace GalleRix
         /// has pending.
         /// </summary>
         [DispId(63)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Cancel();
         
         /// <summary>
         /// Takes the same target and caller BSTR pair as MakeCall and Transfer.
         /// </summary>
         [DispId(64)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void ConsultaionCall([MarshalAs(UnmanagedType.BStr)] string a_sTelNumber, [MarshalAs(UnmanagedType.BStr)] string a_sCallerNum);
         
         /// <summary>
@@ -454,7 +454,7 @@ namespace GalleRix
         /// transfer is completed.
         /// </summary>
         [DispId(65)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime, PreserveSig=true)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void ConfirmTransfer(int a_nType);
     }
 }

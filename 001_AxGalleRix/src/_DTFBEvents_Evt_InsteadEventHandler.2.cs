@@ -1,4 +1,0 @@
-namespace AxGalleRix
-{
-    public delegate void _DTFBEvents_Evt_InsteadEventHandler(object sender, _DTFBEvents_Evt_InsteadEvent e);
-}

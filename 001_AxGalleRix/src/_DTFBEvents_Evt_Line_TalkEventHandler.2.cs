@@ -1,4 +1,0 @@
-namespace AxGalleRix
-{
-    public delegate void _DTFBEvents_Evt_Line_TalkEventHandler(object sender, _DTFBEvents_Evt_Line_TalkEvent e);
-}
