@@ -17,6 +17,24 @@ namespace AxGalleRix
         public AxRALREREX() : 
                 base("B4AE3B7A-B9A9-4B05-8457-FDFFB66D8CBE")
         {
+            // Where AxHost hosts no ActiveX (Mono on Unix), create the control by its ProgId and
+            // advise the event multicaster on it, as AttachInterfaces and CreateSink do on Windows.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                try
+                {
+                    ocx = (GalleRix._DTFB)Microsoft.VisualBasic.Interaction.CreateObject("GalleRix.RALREREX");
+                    eventMulticaster = new AxRALREREXEventMulticaster(this);
+                    Guid eventsId = typeof(GalleRix._DTFBEvents).GUID;
+                    System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
+                    ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)ocx).FindConnectionPoint(ref eventsId, out connectionPoint);
+                    int sinkCookie;
+                    connectionPoint.Advise(eventMulticaster, out sinkCookie);
+                }
+                catch
+                {
+                }
+            }
         }
 
         /// <summary>
