@@ -315,36 +315,12 @@ namespace GalleRixStandIn
 
         public void Listen(int a_nTargetAgent)
         {
-            lock (Acd.Sync)
-            {
-                RALREREX target;
-                int error = TargetError(a_nTargetAgent, true, out target);
-                uint callId = TargetCallId(target);
-                Raise(s => s.Evt_Listen(error == 0, callId, error));
-                if (error == 0)
-                {
-                    Watching = target;
-                    SetState(AgentMonitor, lineState);
-                    target.SetState(target.agentState, LineListen);
-                }
-            }
+            Watch(a_nTargetAgent, AgentMonitor, LineListen, (sink, flag, callId, error) => sink.Evt_Listen(flag, callId, error));
         }
 
         public void Insert(int a_nTargetAgent)
         {
-            lock (Acd.Sync)
-            {
-                RALREREX target;
-                int error = TargetError(a_nTargetAgent, true, out target);
-                uint callId = TargetCallId(target);
-                Raise(s => s.Evt_Insert(error == 0, callId, error));
-                if (error == 0)
-                {
-                    Watching = target;
-                    SetState(AgentInsert, lineState);
-                    target.SetState(target.agentState, LineInsert);
-                }
-            }
+            Watch(a_nTargetAgent, AgentInsert, LineInsert, (sink, flag, callId, error) => sink.Evt_Insert(flag, callId, error));
         }
 
         public void Break(int a_nTargetAgent)
@@ -366,33 +342,13 @@ namespace GalleRixStandIn
         /// <summary>代接: this agent, free of calls, takes the target agent's call over.</summary>
         public void Instead(int a_nTargetAgent)
         {
-            lock (Acd.Sync)
-            {
-                RALREREX target;
-                int error = TakeOverError(a_nTargetAgent, out target);
-                uint callId = TargetCallId(target);
-                Raise(s => s.Evt_Instead(error == 0, callId, error));
-                if (error == 0)
-                {
-                    TakeOver(target);
-                }
-            }
+            TakeOver(a_nTargetAgent, (sink, flag, callId, error) => sink.Evt_Instead(flag, callId, error));
         }
 
         /// <summary>截接: like Instead, raising Evt_Intercept.</summary>
         public void Intercept(int a_nTargetAgent)
         {
-            lock (Acd.Sync)
-            {
-                RALREREX target;
-                int error = TakeOverError(a_nTargetAgent, out target);
-                uint callId = TargetCallId(target);
-                Raise(s => s.Evt_Intercept(error == 0, callId, error));
-                if (error == 0)
-                {
-                    TakeOver(target);
-                }
-            }
+            TakeOver(a_nTargetAgent, (sink, flag, callId, error) => sink.Evt_Intercept(flag, callId, error));
         }
 
         /// <summary>Control type 1 drops the target's call, 2 sets it busy, 3 sets it free.</summary>
@@ -476,13 +432,42 @@ namespace GalleRixStandIn
             SetState(AgentLogout, LineUnknown);
         }
 
-        private void TakeOver(RALREREX target)
+        /// <summary>Listens or barges in on the target agent's call, whose line shows it.</summary>
+        private void Watch(int targetId, int watchState, int targetLineState, Action<_DTFBEvents, bool, uint, int> result)
         {
-            Call taken = target.call;
-            target.EndCall();
-            call = taken;
-            Raise(s => s.Evt_Line_Talk(taken.Id));
-            SetState(AgentTalking, LineTalking);
+            lock (Acd.Sync)
+            {
+                RALREREX target;
+                int error = TargetError(targetId, true, out target);
+                uint callId = TargetCallId(target);
+                Raise(s => result(s, error == 0, callId, error));
+                if (error == 0)
+                {
+                    Watching = target;
+                    SetState(watchState, lineState);
+                    target.SetState(target.agentState, targetLineState);
+                }
+            }
+        }
+
+        private void TakeOver(int targetId, Action<_DTFBEvents, bool, uint, int> result)
+        {
+            lock (Acd.Sync)
+            {
+                RALREREX target;
+                int error = TargetError(targetId, true, out target);
+                error = error == 0 && call != null ? ErrInCall : error;
+                uint callId = TargetCallId(target);
+                Raise(s => result(s, error == 0, callId, error));
+                if (error == 0)
+                {
+                    Call taken = target.call;
+                    target.EndCall();
+                    call = taken;
+                    Raise(s => s.Evt_Line_Talk(taken.Id));
+                    SetState(AgentTalking, LineTalking);
+                }
+            }
         }
 
         private void SetState(int newAgentState, int newLineState)
@@ -526,12 +511,6 @@ namespace GalleRixStandIn
         {
             target = Endpoint == null ? null : Acd.Agent(targetId);
             return Endpoint == null ? ErrNotSignedIn : target == null || target == this ? ErrNoTarget : needCall && target.call == null ? ErrNoCall : 0;
-        }
-
-        private int TakeOverError(int targetId, out RALREREX target)
-        {
-            int error = TargetError(targetId, true, out target);
-            return error == 0 && call != null ? ErrInCall : error;
         }
 
         private static uint TargetCallId(RALREREX target)
