@@ -53,7 +53,7 @@ namespace SeatFrame.Tests
             }
             finally
             {
-                Registry.CurrentUser.DeleteSubKeyTree("SOFTWARE\\Microsoft\\Internet Explorer", false);
+                Registry.CurrentUser.DeleteSubKeyTree(key, false);
             }
         }
     }
