@@ -109,7 +109,7 @@ namespace GalleRixStandIn
         {
             lock (Acd.Sync)
             {
-                int error = Endpoint == null ? ErrNotSignedIn : call != null ? ErrInCall : 0;
+                int error = ReadyError();
                 Raise(s => s.Evt_Logout(error == 0, error));
                 if (error == 0)
                 {
