@@ -141,7 +141,7 @@ namespace GalleRixStandIn
             lock (Acd.Sync)
             {
                 int error = CallError(false);
-                uint callId = call != null ? call.Id : 0;
+                uint callId = CallIdOf(this);
                 Raise(s => s.Evt_DropCall(error == 0, 0, callId, error));
                 if (error == 0)
                 {
@@ -157,7 +157,7 @@ namespace GalleRixStandIn
             lock (Acd.Sync)
             {
                 int error = CallError(true);
-                uint callId = call != null ? call.Id : 0;
+                uint callId = CallIdOf(this);
                 Raise(s => s.Evt_Hold(error == 0, callId, error));
                 if (error == 0)
                 {
@@ -172,7 +172,7 @@ namespace GalleRixStandIn
             lock (Acd.Sync)
             {
                 int error = Endpoint == null ? ErrNotSignedIn : call == null ? ErrNoCall : !call.Held ? ErrCallState : 0;
-                uint callId = call != null ? call.Id : 0;
+                uint callId = CallIdOf(this);
                 Raise(s => s.Evt_Retrieve(error == 0, callId, error));
                 if (error == 0)
                 {
@@ -192,7 +192,8 @@ namespace GalleRixStandIn
             {
                 int error = NumberError(a_sTelNumber);
                 Call transferred = call;
-                Raise(s => s.Evt_Transfer(error == 0, transferred != null ? transferred.Id : 0, error));
+                uint callId = CallIdOf(this);
+                Raise(s => s.Evt_Transfer(error == 0, callId, error));
                 if (error == 0)
                 {
                     EndCall();
@@ -211,7 +212,7 @@ namespace GalleRixStandIn
             lock (Acd.Sync)
             {
                 int error = NumberError(a_sTelNumber);
-                uint callId = call != null ? call.Id : 0;
+                uint callId = CallIdOf(this);
                 Raise(s => s.Evt_Consult(error == 0, callId, error));
                 if (error == 0)
                 {
@@ -225,7 +226,7 @@ namespace GalleRixStandIn
             lock (Acd.Sync)
             {
                 int error = NumberError(a_sTelNumber);
-                uint callId = call != null ? call.Id : 0;
+                uint callId = CallIdOf(this);
                 Raise(s => s.Evt_Meeting(error == 0, callId, error));
                 if (error == 0)
                 {
@@ -240,7 +241,7 @@ namespace GalleRixStandIn
             lock (Acd.Sync)
             {
                 int error = CallError(true);
-                uint callId = call != null ? call.Id : 0;
+                uint callId = CallIdOf(this);
                 Raise(s => s.Evt_TransferToIvr(error == 0, callId, error));
                 if (error == 0)
                 {
@@ -281,7 +282,7 @@ namespace GalleRixStandIn
         {
             lock (Acd.Sync)
             {
-                return call != null ? (int)call.Id : 0;
+                return (int)CallIdOf(this);
             }
         }
 
@@ -298,8 +299,9 @@ namespace GalleRixStandIn
         {
             lock (Acd.Sync)
             {
-                subscribed |= nType == 1 && Endpoint != null;
-                return nType == 1 && Endpoint != null;
+                bool accepted = nType == 1 && Endpoint != null;
+                subscribed |= accepted;
+                return accepted;
             }
         }
 
@@ -329,7 +331,7 @@ namespace GalleRixStandIn
             {
                 RALREREX target;
                 int error = TargetError(a_nTargetAgent, true, out target);
-                uint callId = TargetCallId(target);
+                uint callId = CallIdOf(target);
                 Raise(s => s.Evt_Break(error == 0, callId, error));
                 if (error == 0)
                 {
@@ -366,7 +368,7 @@ namespace GalleRixStandIn
                 {
                     error = ErrInCall;
                 }
-                uint callId = TargetCallId(target);
+                uint callId = CallIdOf(target);
                 Raise(s => s.Evt_ForceAgentState(error == 0, callId, error));
                 if (error == 0 && a_nControlType == 1)
                 {
@@ -439,7 +441,7 @@ namespace GalleRixStandIn
             {
                 RALREREX target;
                 int error = TargetError(targetId, true, out target);
-                uint callId = TargetCallId(target);
+                uint callId = CallIdOf(target);
                 Raise(s => result(s, error == 0, callId, error));
                 if (error == 0)
                 {
@@ -457,7 +459,7 @@ namespace GalleRixStandIn
                 RALREREX target;
                 int error = TargetError(targetId, true, out target);
                 error = error == 0 && call != null ? ErrInCall : error;
-                uint callId = TargetCallId(target);
+                uint callId = CallIdOf(target);
                 Raise(s => result(s, error == 0, callId, error));
                 if (error == 0)
                 {
@@ -513,9 +515,9 @@ namespace GalleRixStandIn
             return Endpoint == null ? ErrNotSignedIn : target == null || target == this ? ErrNoTarget : needCall && target.call == null ? ErrNoCall : 0;
         }
 
-        private static uint TargetCallId(RALREREX target)
+        private static uint CallIdOf(RALREREX agent)
         {
-            return target != null && target.call != null ? target.call.Id : 0;
+            return agent != null && agent.call != null ? agent.call.Id : 0;
         }
 
         private void Raise(Action<_DTFBEvents> evt)
