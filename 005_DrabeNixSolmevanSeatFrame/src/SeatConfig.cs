@@ -1,6 +1,8 @@
 /*
  * The 基础设置 dialog: shows the settings that LocalConfig reads from config.xml and, on 确定,
- * writes them back with WriteConfig. They take effect at the next start or 重启.
+ * writes them back with WriteConfig. It edits the running settings: the extension is used from
+ * the next sign-in and the log-file switch at once; the page address and the agent control's DLL
+ * and class wait for the next start or 重启.
  */
 namespace DrabeNix.Solmevan.SeatFrame
 {

@@ -46,12 +46,6 @@ namespace DrabeNix.DrabeNixControl.HYSkinForm
 
         public Size MinimizeBoxSize { get; set; }
 
-        protected override void OnTextChanged(System.EventArgs e)
-        {
-            base.OnTextChanged(e);
-            Invalidate();
-        }
-
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
@@ -210,8 +204,9 @@ namespace DrabeNix.DrabeNixControl.HYMenuStripEx
 namespace DrabeNix.DrabeNixControl.ListViewEx
 {
     /// <summary>
-    /// A list view that, with OwnerDraw on, draws its own header and rows: every second row on
-    /// RowBackColor2, selected rows in the highlight colour, and each item's text in its ForeColor.
+    /// A Details-view list view that, with OwnerDraw on, draws its own header and rows: every second
+    /// row on RowBackColor2, selected rows in the highlight colour, and each item's text in its
+    /// ForeColor.
     /// </summary>
     public class ListViewEx : ListView
     {
@@ -239,10 +234,6 @@ namespace DrabeNix.DrabeNixControl.ListViewEx
             using (Brush brush = new SolidBrush(back))
             {
                 e.Graphics.FillRectangle(brush, e.Bounds);
-            }
-            if (View != View.Details)
-            {
-                TextRenderer.DrawText(e.Graphics, e.Item.Text, Font, e.Bounds, TextColor(e.Item), CellFlags);
             }
         }
 

@@ -130,7 +130,6 @@ namespace GalleRixStandIn
                     call = new Call(callId, a_sTelNumber, a_sTelNumber);
                     SetState(AgentMaking, LineRingBack);
                     Raise(s => s.Evt_Line_RingBack(a_sTelNumber, callId));
-                    Raise(s => s.Evt_Line_Talk(callId));
                     SetState(AgentTalking, LineTalking);
                 }
             }
@@ -395,8 +394,6 @@ namespace GalleRixStandIn
                     {
                         target.EndCall();
                     }
-                    int by = SignedInId;
-                    target.Raise(s => s.Evt_LogOutByForce(by, a_sReason));
                     target.SignOut();
                 }
             }
@@ -409,16 +406,13 @@ namespace GalleRixStandIn
             offered.Held = false;
             Raise(s => s.Evt_Line_Offering(offered.OuterNumber, 0, offered.Id, 0));
             SetState(AgentAlerting, LineOffering);
-            Raise(s => s.Evt_Line_Talk(offered.Id));
             SetState(AgentTalking, LineTalking);
         }
 
         /// <summary>The current call leaves this agent's line, and whoever watched it goes back.</summary>
         private void EndCall()
         {
-            uint callId = call.Id;
             call = null;
-            Raise(s => s.Evt_Line_HangUp(0, callId));
             SetState(readyState, LineFree);
             foreach (RALREREX watcher in Acd.Watchers(this))
             {
@@ -466,7 +460,7 @@ namespace GalleRixStandIn
                     Call taken = target.call;
                     target.EndCall();
                     call = taken;
-                    Raise(s => s.Evt_Line_Talk(taken.Id));
+                    taken.Held = false;
                     SetState(AgentTalking, LineTalking);
                 }
             }

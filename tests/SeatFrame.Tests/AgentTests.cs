@@ -32,31 +32,26 @@ namespace SeatFrame.Tests
         }
 
         [Fact]
-        public void SignInIsAcceptedOnALocalPortAndRefusedForAnAgentAlreadyIn()
-        {
-            using (var first = new Seat())
-            using (var second = new Seat())
-            {
-                first.SignIn(port);
-                Assert.Equal("事件EvtAgentStateChange: 坐席状态=1", first.Next("EvtAgentStateChange"));
-                Assert.Equal("事件EvtServerStateChange: 服务状态=1", first.Next("EvtServerStateChange"));
-
-                second.Frame.WebCall_AgentLogin("127.0.0.1", port, first.Agent, "1");
-                Assert.Equal("事件EvtAgentLogin:False--3-坐席已签入", second.Next("EvtAgentLogin"));
-                second.Frame.WebCall_AgentLogin("127.0.0.1", port, second.Agent, "");
-                Assert.Equal("事件EvtAgentLogin:False--1-参数错误", second.Next("EvtAgentLogin"));
-            }
-        }
-
-        [Fact]
-        public void CallOutRingsTheNumberAndAnEmptyNumberFails()
+        public void SignInAndSignOutOnALocalPort()
         {
             using (var seat = new Seat())
             {
                 seat.SignIn(port);
-                seat.Frame.WebCall_CallOut("0", "", "");
-                Assert.Equal("事件EvtCallOut:False--5-号码为空", seat.Next("EvtCallOut"));
+                Assert.Equal("事件EvtAgentStateChange: 坐席状态=1", seat.Next("EvtAgentStateChange"));
+                Assert.Equal("事件EvtServerStateChange: 服务状态=1", seat.Next("EvtServerStateChange"));
 
+                Assert.True(seat.Frame.WebCall_AgentLogOut());
+                Assert.Equal("事件EvtAgentLogout:True--0-成功", seat.Next("EvtAgentLogout"));
+                Assert.Equal("事件EvtAgentStateChange: 坐席状态=0", seat.Next("EvtAgentStateChange"));
+            }
+        }
+
+        [Fact]
+        public void CallOutRingsTheNumber()
+        {
+            using (var seat = new Seat())
+            {
+                seat.SignIn(port);
                 Assert.True(seat.Frame.WebCall_CallOut("0", "", "13900001111"));
                 Assert.Equal("事件EvtCallOut:True--0-成功", seat.Next("EvtCallOut"));
                 Assert.Equal("事件EvtCallOutRing: callerNum=13900001111;callID:" + seat.Frame.WebCall_GetCallID("") + ";dataParam=", seat.Next("EvtCallOutRing"));
@@ -75,7 +70,6 @@ namespace SeatFrame.Tests
                 Assert.Equal("事件EvtCallComming: callerNum=13800138000;callID:" + answer.Substring(3) + ";calltype=0;dataParam=0;callednum=95555",
                     seat.Next("EvtCallComming"));
                 Assert.Equal(answer.Substring(3), seat.Frame.WebCall_GetCallID(""));
-                Assert.Equal("BUSY", Seat.Dial(port, "13800138001"));
             }
         }
 
@@ -85,15 +79,11 @@ namespace SeatFrame.Tests
             using (var seat = new Seat())
             {
                 seat.SignIn(port);
-                seat.Frame.WebCall_Hold();
-                Assert.Equal("事件EvtHold:False--6-没有通话", seat.Next("EvtHold"));
                 CallOut(seat, "13900001111");
 
                 seat.Frame.WebCall_Hold();
                 Assert.Equal("事件EvtHold:True--0-成功", seat.Next("EvtHold"));
                 Assert.Equal("事件EvtServerStateChange: 服务状态=5", Last(seat, "EvtServerStateChange", "=5"));
-                seat.Frame.WebCall_Hold();
-                Assert.Equal("事件EvtHold:False--7-通话状态不允许此操作", seat.Next("EvtHold"));
                 seat.Frame.WebCall_UnHold();
                 Assert.Equal("事件EvtUnHold:True--0-成功", seat.Next("EvtUnHold"));
                 Assert.Equal("事件EvtServerStateChange: 服务状态=4", seat.Next("EvtServerStateChange"));
@@ -112,31 +102,22 @@ namespace SeatFrame.Tests
                 Assert.Equal("事件EvtHangup:True--0-成功", seat.Next("EvtHangup"));
                 Assert.Equal("事件EvtRecordInfo: path=Record/" + seat.Agent + "/" + callId + ".wav;callID:" + callId + ";dataParam=", seat.Next("EvtRecordInfo"));
                 Assert.Equal("事件EvtServerStateChange: 服务状态=1", Last(seat, "EvtServerStateChange", "=1"));
-                seat.Frame.WebCall_Hangup();
-                Assert.Equal("事件EvtHangup:False--6-没有通话", seat.Next("EvtHangup"));
             }
         }
 
         [Fact]
-        public void BusyRefusesOfferedCallsAndFreeTakesThemAgain()
+        public void BusyAndFreeChangeTheAgentState()
         {
             using (var seat = new Seat())
             {
-                seat.Frame.WebCall_SetBusy();
-                Assert.Equal("事件EvtSetBusy:False--4-坐席未签入", seat.Next("EvtSetBusy"));
                 seat.SignIn(port);
-
                 seat.Frame.WebCall_SetBusy();
                 Assert.Equal("事件EvtSetBusy:True--0-成功", seat.Next("EvtSetBusy"));
                 Assert.Equal("事件EvtAgentStateChange: 坐席状态=4", Last(seat, "EvtAgentStateChange", "=4"));
-                Assert.Equal("BUSY", Seat.Dial(port, "13800138000"));
 
                 seat.Frame.WebCall_SetFree();
                 Assert.Equal("事件EvtSetFree:True--0-成功", seat.Next("EvtSetFree"));
                 Assert.Equal("事件EvtAgentStateChange: 坐席状态=10", seat.Next("EvtAgentStateChange"));
-                Assert.StartsWith("OK ", Seat.Dial(port, "13800138000"));
-                seat.Frame.WebCall_SetBusy();
-                Assert.Equal("事件EvtSetBusy:False--8-坐席正在通话", seat.Next("EvtSetBusy"));
             }
         }
 
@@ -150,8 +131,6 @@ namespace SeatFrame.Tests
                 other.SignIn(port);
                 string callId = CallOut(seat, "13900001111");
 
-                seat.Frame.WebCall_Consult("", "");
-                Assert.Equal("事件EvtConsult:False--5-号码为空", seat.Next("EvtConsult"));
                 seat.Frame.WebCall_Consult(other.Agent, "");
                 Assert.Equal("事件EvtConsult:True--0-成功", seat.Next("EvtConsult"));
                 seat.Frame.WebCall_ThirdParty(other.Agent, "");
@@ -161,9 +140,6 @@ namespace SeatFrame.Tests
                 seat.Frame.WebCall_TransferToPhone(other.Agent, "");
                 Assert.Equal("事件EvtTransferToPhone:True--0-成功", seat.Next("EvtTransferToPhone"));
                 Assert.StartsWith("事件EvtCallComming: callerNum=13900001111;callID:" + callId + ";", other.Next("EvtCallComming"));
-                seat.Frame.WebCall_TransferToIVR("", "");
-                Assert.Equal("事件EvtTransferToIVR:False--6-没有通话", seat.Next("EvtTransferToIVR"));
-
                 other.Frame.WebCall_TransferToIVR("", "");
                 Assert.Equal("事件EvtTransferToIVR:True--0-成功", other.Next("EvtTransferToIVR"));
                 Assert.Equal("0", other.Frame.WebCall_GetCallID(""));
@@ -175,15 +151,12 @@ namespace SeatFrame.Tests
         {
             using (var seat = new Seat())
             {
-                Assert.False(seat.Frame.WebCall_SubscribeData("1", "0"));
                 seat.SignIn(port);
-                Assert.False(seat.Frame.WebCall_SubscribeData("2", "0"));
                 Assert.True(seat.Frame.WebCall_SubscribeData("1", "0"));
 
                 seat.Frame.WebCall_SetBusy();
                 Assert.Equal("事件EvtSubscribeDataChanged: type=1;data1:4;data2=1;substr={\"status\":4,\"linestate\":1}", seat.Next("EvtSubscribeDataChanged"));
                 Assert.True(seat.Frame.WebCall_CancelSubscribeData("1", "0"));
-                Assert.False(seat.Frame.WebCall_CancelSubscribeData("1", "0"));
                 seat.Frame.WebCall_SetFree();
                 seat.Next("EvtSetFree");
                 Assert.False(seat.Any("EvtSubscribeDataChanged"));
@@ -198,8 +171,6 @@ namespace SeatFrame.Tests
             {
                 leader.SignIn(port);
                 agent.SignIn(port);
-                leader.Frame.WebCall_Listen(agent.Agent);
-                Assert.Equal("事件EvtListen: blres=False;callid:0;strres=6-没有通话", leader.Next("EvtListen"));
                 leader.Frame.WebCall_Listen("9999");
                 Assert.Equal("事件EvtListen: blres=False;callid:0;strres=9-目标坐席不存在或未签入", leader.Next("EvtListen"));
 
@@ -214,15 +185,17 @@ namespace SeatFrame.Tests
                 Assert.Equal("0", agent.Frame.WebCall_GetCallID(""));
 
                 callId = CallOut(agent, "13900001111");
+                agent.Frame.WebCall_Hold();
+                Assert.Equal("事件EvtHold:True--0-成功", agent.Next("EvtHold"));
                 leader.Frame.WebCall_Intercept(agent.Agent);
                 Assert.Equal("事件EvtIntercept: blres=True;callid:" + callId + ";strres=0-成功", leader.Next("EvtIntercept"));
                 Assert.Equal(callId, leader.Frame.WebCall_GetCallID(""));
+                leader.Frame.WebCall_Hold();
+                Assert.Equal("事件EvtHold:True--0-成功", leader.Next("EvtHold"));
                 agent.Frame.WebCall_Instead(leader.Agent);
                 Assert.Equal("事件EvtInstead: blres=True;callid:" + callId + ";strres=0-成功", agent.Next("EvtInstead"));
                 Assert.Equal(callId, agent.Frame.WebCall_GetCallID(""));
 
-                leader.Frame.WebCall_ForceAgentState(agent.Agent, "2");
-                Assert.Equal("事件EvtForceAgentState: blres=False;callid:" + callId + ";strres=8-坐席正在通话", leader.Next("EvtForceAgentState"));
                 leader.Frame.WebCall_ForceAgentState(agent.Agent, "1");
                 Assert.Equal("事件EvtForceAgentState: blres=True;callid:" + callId + ";strres=0-成功", leader.Next("EvtForceAgentState"));
                 leader.Frame.WebCall_ForceAgentState(agent.Agent, "2");

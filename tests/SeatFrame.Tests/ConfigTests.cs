@@ -87,6 +87,19 @@ namespace SeatFrame.Tests
         }
 
         [Fact]
+        public void SeatConfigSaveWritesTheChangedFieldToConfigXml()
+        {
+            using (var dialog = Shown(new SeatConfig { LocalConfigInfo = Sample() }))
+            {
+                ((System.Windows.Forms.TextBox)Field(dialog, "tb_AgentPhone")).Text = "8009";
+                Click(dialog, "btnSave");
+            }
+            var read = new LocalConfig();
+            read.ReadConfig(ConfigPath);
+            Assert.Equal("8009", read.agentPhone);
+        }
+
+        [Fact]
         public void DebugConfigSaveWritesConfigXml()
         {
             var local = Sample();

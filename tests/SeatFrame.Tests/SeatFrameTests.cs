@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DrabeNix.Solmevan.SeatFrame;
 using Microsoft.Win32;
@@ -39,21 +40,57 @@ namespace SeatFrame.Tests
         }
 
         [Fact]
+        public void AboutShowsTheProductNameAndVersion()
+        {
+            using (var frame = Shown(new DrabeNix.Solmevan.SeatFrame.SeatFrame()))
+            {
+                ((ToolStripMenuItem)Field(frame, "启动设置ToolStripMenuItem")).PerformClick();
+                using (var about = Application.OpenForms.OfType<AboutForm>().Single())
+                {
+                    Assert.Equal("产品：DrabeNix.Solmevan.SeatFrame", ((Label)Field(about, "lbProduct")).Text);
+                    Assert.Equal("版本：1.0.0", ((Label)Field(about, "lbVersion")).Text);
+                }
+            }
+        }
+
+        [Fact]
         public void LoadWritesTheIeEmulationValueWhenItsKeyExists()
         {
             const string key = "SOFTWARE\\Microsoft\\Internet Explorer\\MAIN\\FeatureControl\\FEATURE_BROWSER_EMULATION";
+            const string name = "Lecall坐席客户端.exe";
+            string[] parts = key.Split('\\');
+            string created = Enumerable.Range(1, parts.Length).Select(n => string.Join("\\", parts, 0, n))
+                .FirstOrDefault(path => Registry.CurrentUser.OpenSubKey(path) == null);
+            object before = created == null ? Registry.CurrentUser.OpenSubKey(key).GetValue(name) : null;
             Registry.CurrentUser.CreateSubKey(key).Close();
             try
             {
                 using (Shown(new DrabeNix.Solmevan.SeatFrame.SeatFrame()))
                 using (var emulation = Registry.CurrentUser.OpenSubKey(key))
                 {
-                    Assert.Equal(8888, emulation.GetValue("Lecall坐席客户端.exe"));
+                    Assert.Equal(8888, emulation.GetValue(name));
                 }
             }
             finally
             {
-                Registry.CurrentUser.DeleteSubKeyTree(key, false);
+                if (created != null)
+                {
+                    Registry.CurrentUser.DeleteSubKeyTree(created);
+                }
+                else
+                {
+                    using (var emulation = Registry.CurrentUser.OpenSubKey(key, true))
+                    {
+                        if (before == null)
+                        {
+                            emulation.DeleteValue(name, false);
+                        }
+                        else
+                        {
+                            emulation.SetValue(name, before);
+                        }
+                    }
+                }
             }
         }
     }
