@@ -43,8 +43,15 @@ namespace DrabeNix.Solmevan.SeatFrame
 
         private void btnClearAllLogs_Click(object sender, EventArgs e)
         {
-            this.DeleteAllFiles(AppDomain.CurrentDomain.BaseDirectory + "Logs/");
-            MessageBox.Show("日志已清除完毕！");
+            try
+            {
+                this.DeleteAllFiles(AppDomain.CurrentDomain.BaseDirectory + "Logs/");
+                MessageBox.Show("日志已清除完毕！");
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "清除日志失败！", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void btnClose_Click(object sender, EventArgs e)
@@ -76,6 +83,10 @@ namespace DrabeNix.Solmevan.SeatFrame
 
         private void DeleteAllFiles(string strPath)
         {
+            if (!Directory.Exists(strPath))
+            {
+                return;
+            }
             if (Directory.GetDirectories(strPath).Length > 0)
             {
                 foreach (string str in Directory.GetDirectories(strPath))

@@ -20,7 +20,7 @@ namespace DrabeNix.Solmevan.SeatFrame
             RegistryKey rk = Registry.CurrentUser;
             // CreateSubKey creates every missing key along the path and leaves existing keys as
             // they are, so calling it on a path that already exists does not fail.
-            rk.CreateSubKey(strRegPath);
+            rk.CreateSubKey(strRegPath).Close();
             rk.Close();
         }
         /// <summary>
@@ -59,6 +59,7 @@ namespace DrabeNix.Solmevan.SeatFrame
             // GetValue returns null for a value name that is not there, and ToString on it then
             // throws; check the name with IsExistItemValue first.
             sValue = rk.GetValue(strName).ToString();
+            rk.Close();
 
             return sValue;
         }
@@ -86,12 +87,12 @@ namespace DrabeNix.Solmevan.SeatFrame
                 // subkey stored as "config".
                 if (skName == strName)
                 {
-                    rk.Close();
                     bIsExist = true;
                     break;
                 }
 
             }
+            rk.Close();
 
             return bIsExist;
 
@@ -120,12 +121,12 @@ namespace DrabeNix.Solmevan.SeatFrame
             {
                 if (skName == strName)
                 {
-                    rk.Close();
                     bIsExist = true;
                     break;
                 }
 
             }
+            rk.Close();
 
             return bIsExist;
 

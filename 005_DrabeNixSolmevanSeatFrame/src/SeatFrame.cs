@@ -801,7 +801,7 @@ namespace DrabeNix.Solmevan.SeatFrame
             //写日志文件
             bool bl = _localConfigInfo.bCreateLogFile || _localConfigInfo.bShowLogWindow;
             if (!bl) return;
-            string strdate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss ms");
+            string strdate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss fff");
             string strType = "";
             switch (type)
             {
@@ -881,7 +881,13 @@ namespace DrabeNix.Solmevan.SeatFrame
         /// </summary>
         private void btnLogin_Click(object sender, EventArgs e)
         {
-            bool bl = WebCall_AgentLogin(txtServerIP.Text.Trim(), Convert.ToInt32(txtServerPort.Text.Trim()), txtAgentID.Text.Trim(), txtAgentGroup.Text.Trim());
+            int port;
+            if (!int.TryParse(txtServerPort.Text.Trim(), out port))
+            {
+                MessageBox.Show("端口号必须是数字", "签入失败！", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            bool bl = WebCall_AgentLogin(txtServerIP.Text.Trim(), port, txtAgentID.Text.Trim(), txtAgentGroup.Text.Trim());
         }
 
         /// <summary>
@@ -1000,6 +1006,13 @@ namespace DrabeNix.Solmevan.SeatFrame
         {
             if (MessageBox.Show("重启会中断电话，您确定要重启吗？", "警告", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == System.Windows.Forms.DialogResult.Yes)
             {
+                //挂断、签出并释放旧的坐席控件，新控件才能以同一工号签入
+                if (agentServer != null)
+                {
+                    WebCall_Hangup();
+                    WebCall_AgentLogOut();
+                    agentServer.Dispose();
+                }
                 Init();
             }
         }

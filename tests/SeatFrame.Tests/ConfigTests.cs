@@ -117,5 +117,19 @@ namespace SeatFrame.Tests
             Assert.Equal("8002", read.agentPhone);
             Assert.True(info.BeShowLogsWindows && local.bShowLogWindow);
         }
+
+        [Fact]
+        public void ClearAllLogsEmptiesTheLogsFolderAndAcceptsAMissingOne()
+        {
+            using (var dialog = Shown(new DebugConfig { LocalConfigInfo = Sample(), CurDebugInfo = new DebugInfo() }))
+            {
+                Logs.WriteOptDisk("line", "Probe", "AppLogs");
+                Assert.Equal("", Answer(System.Windows.Forms.DialogResult.OK, () => Click(dialog, "btnClearAllLogs")));
+                Assert.Empty(Directory.GetFileSystemEntries(Path.Combine(BaseDir, "Logs")));
+
+                Directory.Delete(Path.Combine(BaseDir, "Logs"));
+                Assert.Equal("", Answer(System.Windows.Forms.DialogResult.OK, () => Click(dialog, "btnClearAllLogs")));
+            }
+        }
     }
 }

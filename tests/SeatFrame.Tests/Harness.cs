@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -49,6 +50,31 @@ namespace SeatFrame.Tests
         protected static void Click(object form, string buttonName)
         {
             ((Button)Field(form, buttonName)).PerformClick();
+        }
+
+        /// <summary>
+        /// Runs an action that shows a message box, answers the box with the given result and gives
+        /// the box's caption.
+        /// </summary>
+        protected static string Answer(DialogResult result, Action action)
+        {
+            string caption = null;
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Modal);
+                    if (box != null && caption == null)
+                    {
+                        caption = box.Text;
+                        box.DialogResult = result;
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            Assert.NotNull(caption);
+            return caption;
         }
 
         /// <summary>Shows a form, which runs its Load handler, and lets its messages through.</summary>
