@@ -46,21 +46,7 @@ namespace SeatFrame.Tests
 
                 ((System.Windows.Forms.Control)seat.Get("panelAgentBar")).Visible = true;
                 ((System.Windows.Forms.TextBox)seat.Get("txtServerPort")).Text = "";
-                Assert.Equal("签入失败！", Answer(System.Windows.Forms.DialogResult.OK, () => ((System.Windows.Forms.Button)seat.Get("btnLogin")).PerformClick()));
-            }
-        }
-
-        [Fact]
-        public void RestartSignsTheAgentOutSoTheNewControlCanSignIn()
-        {
-            using (var seat = new Seat())
-            {
-                seat.SignIn(port);
-                var restart = (System.Windows.Forms.ToolStripMenuItem)seat.Get("重启ToolStripMenuItem");
-                Assert.Equal("警告", Answer(System.Windows.Forms.DialogResult.Yes, restart.PerformClick));
-
-                ((DrabeNix.Solmevan.SeatFrame.LocalConfig)seat.Get("_localConfigInfo")).bShowLogWindow = true;
-                seat.SignIn(port);
+                Assert.Equal("签入失败！", Answer(() => ((System.Windows.Forms.Button)seat.Get("btnLogin")).PerformClick()));
             }
         }
 

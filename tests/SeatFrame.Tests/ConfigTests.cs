@@ -124,11 +124,11 @@ namespace SeatFrame.Tests
             using (var dialog = Shown(new DebugConfig { LocalConfigInfo = Sample(), CurDebugInfo = new DebugInfo() }))
             {
                 Logs.WriteOptDisk("line", "Probe", "AppLogs");
-                Assert.Equal("", Answer(System.Windows.Forms.DialogResult.OK, () => Click(dialog, "btnClearAllLogs")));
+                Assert.Equal("", Answer(() => Click(dialog, "btnClearAllLogs")));
                 Assert.Empty(Directory.GetFileSystemEntries(Path.Combine(BaseDir, "Logs")));
 
                 Directory.Delete(Path.Combine(BaseDir, "Logs"));
-                Assert.Equal("", Answer(System.Windows.Forms.DialogResult.OK, () => Click(dialog, "btnClearAllLogs")));
+                Assert.Equal("", Answer(() => Click(dialog, "btnClearAllLogs")));
             }
         }
     }

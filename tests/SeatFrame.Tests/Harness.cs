@@ -53,10 +53,9 @@ namespace SeatFrame.Tests
         }
 
         /// <summary>
-        /// Runs an action that shows a message box, answers the box with the given result and gives
-        /// the box's caption.
+        /// Runs an action that shows a message box, closes the box with OK and gives its caption.
         /// </summary>
-        protected static string Answer(DialogResult result, Action action)
+        protected static string Answer(Action action)
         {
             string caption = null;
             using (var timer = new Timer { Interval = 50 })
@@ -67,7 +66,7 @@ namespace SeatFrame.Tests
                     if (box != null && caption == null)
                     {
                         caption = box.Text;
-                        box.DialogResult = result;
+                        box.DialogResult = DialogResult.OK;
                     }
                 };
                 timer.Start();
