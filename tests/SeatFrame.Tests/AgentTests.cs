@@ -46,7 +46,7 @@ namespace SeatFrame.Tests
 
                 ((System.Windows.Forms.Control)seat.Get("panelAgentBar")).Visible = true;
                 ((System.Windows.Forms.TextBox)seat.Get("txtServerPort")).Text = "";
-                Assert.Equal("签入失败！", Answer(() => ((System.Windows.Forms.Button)seat.Get("btnLogin")).PerformClick()));
+                Assert.Equal("签入失败！", Answer(() => Click(seat.Frame, "btnLogin")));
             }
         }
 
