@@ -15,12 +15,12 @@ namespace GalleRix
     
     
     /// <summary>
-    /// TypeLibType value 2 is the creatable flag, and ComImport places the class body in COM.
+    /// TypeLibType FCanCreate marks the class creatable, and ComImport places the class body in COM.
     /// ClassInterface None means no extra managed class interface is generated, so callers reach
     /// the methods through the interfaces listed below. The event source string is a null-separated
     /// list closed by a double null, so any added source interface needs its own trailing null.
     /// </summary>
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("B4AE3B7A-B9A9-4B05-8457-FDFFB66D8CBE")]
     [ComSourceInterfaces("GalleRix._DTFBEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
@@ -34,7 +34,7 @@ namespace GalleRix
         /// are neither contiguous nor sorted, so moving a method within the class changes nothing,
         /// while renumbering it changes which COM member is reached.
         /// </summary>
-        [DispId(((int)(1)))]
+        [DispId(1)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Login();
         
@@ -42,7 +42,7 @@ namespace GalleRix
         /// Maps a numeric error code to text. The marshaler turns the returned BSTR into a managed
         /// string and frees the native copy, so callers hold no native memory.
         /// </summary>
-        [DispId(((int)(2)))]
+        [DispId(2)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetErrorMsg(int a_nErrCode);
@@ -51,11 +51,11 @@ namespace GalleRix
         /// Takes no arguments, so it acts on the agent the COM object currently holds, not on one
         /// named by the caller.
         /// </summary>
-        [DispId(((int)(3)))]
+        [DispId(3)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Logout();
         
-        [DispId(((int)(4)))]
+        [DispId(4)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetVersion();
@@ -65,7 +65,7 @@ namespace GalleRix
         /// other GetPromptBy methods further down follow this shape for busy codes, line states and
         /// link states.
         /// </summary>
-        [DispId(((int)(5)))]
+        [DispId(5)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetPromptByAgentState(int a_nAgentState);
@@ -73,15 +73,15 @@ namespace GalleRix
         /// <summary>
         /// The busy code is a plain int forwarded with no range check in managed code.
         /// </summary>
-        [DispId(((int)(6)))]
+        [DispId(6)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SayBusy(int a_nBusyCode);
         
-        [DispId(((int)(7)))]
+        [DispId(7)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SayFree();
         
-        [DispId(((int)(8)))]
+        [DispId(8)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void ResetAgent();
         
@@ -89,15 +89,15 @@ namespace GalleRix
         /// Both numbers cross as BSTRs, and a null string marshals as a null BSTR. How a null or
         /// empty number is handled is decided on the COM side.
         /// </summary>
-        [DispId(((int)(9)))]
+        [DispId(9)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void MakeCall([MarshalAs(UnmanagedType.BStr)] string a_sTelNumber, [MarshalAs(UnmanagedType.BStr)] string a_sCallerNum);
         
-        [DispId(((int)(12)))]
+        [DispId(12)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void AnswerCall();
         
-        [DispId(((int)(13)))]
+        [DispId(13)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void DropCall();
         
@@ -105,19 +105,19 @@ namespace GalleRix
         /// MuteOn and MuteOff, like Hold and Retrieve below, are separate argument-free calls
         /// rather than one toggle, so the caller must know which one applies.
         /// </summary>
-        [DispId(((int)(14)))]
+        [DispId(14)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void MuteOn();
         
-        [DispId(((int)(15)))]
+        [DispId(15)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void MuteOff();
         
-        [DispId(((int)(16)))]
+        [DispId(16)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Hold();
         
-        [DispId(((int)(17)))]
+        [DispId(17)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Retrieve();
         
@@ -125,15 +125,15 @@ namespace GalleRix
         /// Names its target by an int agent number, while the call methods take telephone numbers
         /// as strings. Listen, Insert, Intercept and Break below share this int-target shape.
         /// </summary>
-        [DispId(((int)(18)))]
+        [DispId(18)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Instead(int a_nTargetAgent);
         
-        [DispId(((int)(19)))]
+        [DispId(19)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Transfer([MarshalAs(UnmanagedType.BStr)] string a_sTelNumber, [MarshalAs(UnmanagedType.BStr)] string a_sCallerNum);
         
-        [DispId(((int)(20)))]
+        [DispId(20)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void CancelTransfer();
         
@@ -141,27 +141,27 @@ namespace GalleRix
         /// a_bNeedReturn has no MarshalAs, so it crosses as the COM default for bool, a
         /// VARIANT_BOOL. a_sAssociateData is a free-form string whose layout the component defines.
         /// </summary>
-        [DispId(((int)(21)))]
+        [DispId(21)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void TransferToIvr([MarshalAs(UnmanagedType.BStr)] string a_sIvrFilePath, int a_nNode, bool a_bNeedReturn, [MarshalAs(UnmanagedType.BStr)] string a_sAssociateData);
         
-        [DispId(((int)(22)))]
+        [DispId(22)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void MethodReserved();
         
-        [DispId(((int)(23)))]
+        [DispId(23)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Listen(int a_nTargetAgent);
         
-        [DispId(((int)(24)))]
+        [DispId(24)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Insert(int a_nTargetAgent);
         
-        [DispId(((int)(25)))]
+        [DispId(25)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Intercept(int a_nTargetAgent);
         
-        [DispId(((int)(26)))]
+        [DispId(26)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Break(int a_nTargetAgent);
         
@@ -169,7 +169,7 @@ namespace GalleRix
         /// a_nControlType is an opaque int forwarded as is. Which values are accepted is not
         /// checked in managed code.
         /// </summary>
-        [DispId(((int)(27)))]
+        [DispId(27)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void ForceAgentState(int a_nTargetAgent, int a_nControlType);
         
@@ -177,19 +177,19 @@ namespace GalleRix
         /// Takes the same pair of BSTR numbers as MakeCall and Transfer, in the same order: target
         /// first, then caller number.
         /// </summary>
-        [DispId(((int)(28)))]
+        [DispId(28)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Meeting([MarshalAs(UnmanagedType.BStr)] string a_sTelNumber, [MarshalAs(UnmanagedType.BStr)] string a_sCallerNum);
         
-        [DispId(((int)(29)))]
+        [DispId(29)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void CancelMeeting();
         
-        [DispId(((int)(30)))]
+        [DispId(30)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SendFax([MarshalAs(UnmanagedType.BStr)] string a_sFilePath);
         
-        [DispId(((int)(31)))]
+        [DispId(31)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void RecvFax([MarshalAs(UnmanagedType.BStr)] string a_sRecvFilePath);
         
@@ -197,11 +197,11 @@ namespace GalleRix
         /// The bool result crosses back as a VARIANT_BOOL and is converted to a managed bool by the
         /// marshaler.
         /// </summary>
-        [DispId(((int)(32)))]
+        [DispId(32)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool GetAutoReconnect();
         
-        [DispId(((int)(33)))]
+        [DispId(33)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool GetAutoAnswer();
         
@@ -209,7 +209,7 @@ namespace GalleRix
         /// Returns agent details packed into one string. Any field layout comes from the component,
         /// so callers must parse it themselves.
         /// </summary>
-        [DispId(((int)(34)))]
+        [DispId(34)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetAgentInfo();
@@ -218,15 +218,15 @@ namespace GalleRix
         /// Returns a raw int, not an enum. Its text form is available through
         /// GetPromptByAgentState.
         /// </summary>
-        [DispId(((int)(35)))]
+        [DispId(35)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int GetAgentState();
         
-        [DispId(((int)(36)))]
+        [DispId(36)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int GetAgentLineState();
         
-        [DispId(((int)(37)))]
+        [DispId(37)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int GetAgentLinkState();
         
@@ -234,11 +234,11 @@ namespace GalleRix
         /// The call identifier is a plain int read from the object's current state. Nothing here
         /// ties it to a specific call the caller started.
         /// </summary>
-        [DispId(((int)(38)))]
+        [DispId(38)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int GetCallID();
         
-        [DispId(((int)(39)))]
+        [DispId(39)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetOuterNumber();
@@ -247,12 +247,12 @@ namespace GalleRix
         /// Carries DispId 158 although it sits between 39 and 40, because its position in the class
         /// does not set its dispatch number.
         /// </summary>
-        [DispId(((int)(158)))]
+        [DispId(158)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetCalleeNumber();
         
-        [DispId(((int)(40)))]
+        [DispId(40)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetCallInQueue();
@@ -261,7 +261,7 @@ namespace GalleRix
         /// Like GetCallInQueue, returns its result as a single string that the caller must
         /// interpret.
         /// </summary>
-        [DispId(((int)(41)))]
+        [DispId(41)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetAllCallInQueue();
@@ -270,22 +270,22 @@ namespace GalleRix
         /// This and the next three methods return paths as strings only. No file or directory is
         /// opened or checked here.
         /// </summary>
-        [DispId(((int)(42)))]
+        [DispId(42)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetRecordFilePath();
         
-        [DispId(((int)(43)))]
+        [DispId(43)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetLeaveWordFilePath();
         
-        [DispId(((int)(44)))]
+        [DispId(44)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetFaxFilePath();
         
-        [DispId(((int)(45)))]
+        [DispId(45)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetLogFileDirectory();
