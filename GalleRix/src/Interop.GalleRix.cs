@@ -107,433 +107,385 @@ namespace GalleRix
         
         public void Evt_Intercept(bool succeeded, uint callId, int errorCode)
         {
-            if ((m_Evt_InterceptDelegate != null))
+            if (m_Evt_InterceptDelegate != null)
             {
                 m_Evt_InterceptDelegate(succeeded, callId, errorCode);
-                return;
             }
         }
         
         public void Evt_Break(bool succeeded, uint callId, int errorCode)
         {
-            if ((m_Evt_BreakDelegate != null))
+            if (m_Evt_BreakDelegate != null)
             {
                 m_Evt_BreakDelegate(succeeded, callId, errorCode);
-                return;
             }
         }
         
         public void Evt_ForceAgentState(bool succeeded, uint callId, int errorCode)
         {
-            if ((m_Evt_ForceAgentStateDelegate != null))
+            if (m_Evt_ForceAgentStateDelegate != null)
             {
                 m_Evt_ForceAgentStateDelegate(succeeded, callId, errorCode);
-                return;
             }
         }
         
         public void Evt_Meeting(bool succeeded, uint callId, int errorCode)
         {
-            if ((m_Evt_MeetingDelegate != null))
+            if (m_Evt_MeetingDelegate != null)
             {
                 m_Evt_MeetingDelegate(succeeded, callId, errorCode);
-                return;
             }
         }
         
         public void Evt_CancelMeeting(bool succeeded, uint callId, int errorCode)
         {
-            if ((m_Evt_CancelMeetingDelegate != null))
+            if (m_Evt_CancelMeetingDelegate != null)
             {
                 m_Evt_CancelMeetingDelegate(succeeded, callId, errorCode);
-                return;
             }
         }
         
         public void Evt_SendFax(bool succeeded, uint callId, int errorCode)
         {
-            if ((m_Evt_SendFaxDelegate != null))
+            if (m_Evt_SendFaxDelegate != null)
             {
                 m_Evt_SendFaxDelegate(succeeded, callId, errorCode);
-                return;
             }
         }
         
         public void Evt_RecvFax(bool succeeded, uint callId, int errorCode)
         {
-            if ((m_Evt_RecvFaxDelegate != null))
+            if (m_Evt_RecvFaxDelegate != null)
             {
                 m_Evt_RecvFaxDelegate(succeeded, callId, errorCode);
-                return;
             }
         }
         
         public void Evt_SysError(int errorCode)
         {
-            if ((m_Evt_SysErrorDelegate != null))
+            if (m_Evt_SysErrorDelegate != null)
             {
                 m_Evt_SysErrorDelegate(errorCode);
-                return;
             }
         }
         
         public void Evt_SysWarning(string message)
         {
-            if ((m_Evt_SysWarningDelegate != null))
+            if (m_Evt_SysWarningDelegate != null)
             {
                 m_Evt_SysWarningDelegate(message);
-                return;
             }
         }
         
         public void Evt_ShowInfo(string message)
         {
-            if ((m_Evt_ShowInfoDelegate != null))
+            if (m_Evt_ShowInfoDelegate != null)
             {
                 m_Evt_ShowInfoDelegate(message);
-                return;
             }
         }
         
         public void Evt_ForcAgentOut(bool succeeded, int errorCode)
         {
-            if ((m_Evt_ForcAgentOutDelegate != null))
+            if (m_Evt_ForcAgentOutDelegate != null)
             {
                 m_Evt_ForcAgentOutDelegate(succeeded, errorCode);
-                return;
             }
         }
         
         public void Evt_LogOutByForce(int code, string message)
         {
-            if ((m_Evt_LogOutByForceDelegate != null))
+            if (m_Evt_LogOutByForceDelegate != null)
             {
                 m_Evt_LogOutByForceDelegate(code, message);
-                return;
             }
         }
         
         public void Evt_Cancel(bool succeeded, uint callId, int errorCode)
         {
-            if ((m_Evt_CancelDelegate != null))
+            if (m_Evt_CancelDelegate != null)
             {
                 m_Evt_CancelDelegate(succeeded, callId, errorCode);
-                return;
             }
         }
         
         public void Evt_Consult(bool succeeded, uint callId, int errorCode)
         {
-            if ((m_Evt_ConsultDelegate != null))
+            if (m_Evt_ConsultDelegate != null)
             {
                 m_Evt_ConsultDelegate(succeeded, callId, errorCode);
-                return;
             }
         }
         
         public void Evt_Confirm(bool succeeded, uint callId, int errorCode)
         {
-            if ((m_Evt_ConfirmDelegate != null))
+            if (m_Evt_ConfirmDelegate != null)
             {
                 m_Evt_ConfirmDelegate(succeeded, callId, errorCode);
-                return;
             }
         }
         
         public void Evt_Line_TalkInfo(uint callId, string info)
         {
-            if ((m_Evt_Line_TalkInfoDelegate != null))
+            if (m_Evt_Line_TalkInfoDelegate != null)
             {
                 m_Evt_Line_TalkInfoDelegate(callId, info);
-                return;
             }
         }
         
         public void Evt_Login(bool succeeded, int errorCode)
         {
-            if ((m_Evt_LoginDelegate != null))
+            if (m_Evt_LoginDelegate != null)
             {
                 m_Evt_LoginDelegate(succeeded, errorCode);
-                return;
             }
         }
         
         public void Evt_Logout(bool succeeded, int errorCode)
         {
-            if ((m_Evt_LogoutDelegate != null))
+            if (m_Evt_LogoutDelegate != null)
             {
                 m_Evt_LogoutDelegate(succeeded, errorCode);
-                return;
             }
         }
         
         public void Evt_Requested(uint callId)
         {
-            if ((m_Evt_RequestedDelegate != null))
+            if (m_Evt_RequestedDelegate != null)
             {
                 m_Evt_RequestedDelegate(callId);
-                return;
             }
         }
         
         public void Evt_AgentStateChanged(int state)
         {
-            if ((m_Evt_AgentStateChangedDelegate != null))
+            if (m_Evt_AgentStateChangedDelegate != null)
             {
                 m_Evt_AgentStateChangedDelegate(state);
-                return;
             }
         }
         
         public void Evt_AgentLineStateChanged(int state)
         {
-            if ((m_Evt_AgentLineStateChangedDelegate != null))
+            if (m_Evt_AgentLineStateChangedDelegate != null)
             {
                 m_Evt_AgentLineStateChangedDelegate(state);
-                return;
             }
         }
         
         public void Evt_AgentLinkStateChanged(int state)
         {
-            if ((m_Evt_AgentLinkStateChangedDelegate != null))
+            if (m_Evt_AgentLinkStateChangedDelegate != null)
             {
                 m_Evt_AgentLinkStateChangedDelegate(state);
-                return;
             }
         }
         
         public void Evt_SubDataChanged(int dataType, int param1, int param2, string data)
         {
-            if ((m_Evt_SubDataChangedDelegate != null))
+            if (m_Evt_SubDataChangedDelegate != null)
             {
                 m_Evt_SubDataChangedDelegate(dataType, param1, param2, data);
-                return;
             }
         }
         
         public void Evt_SubFaxProgress(uint progress)
         {
-            if ((m_Evt_SubFaxProgressDelegate != null))
+            if (m_Evt_SubFaxProgressDelegate != null)
             {
                 m_Evt_SubFaxProgressDelegate(progress);
-                return;
             }
         }
         
         public void Evt_SayBusy(bool succeeded, int errorCode)
         {
-            if ((m_Evt_SayBusyDelegate != null))
+            if (m_Evt_SayBusyDelegate != null)
             {
                 m_Evt_SayBusyDelegate(succeeded, errorCode);
-                return;
             }
         }
         
         public void Evt_SayFree(bool succeeded, int errorCode)
         {
-            if ((m_Evt_SayFreeDelegate != null))
+            if (m_Evt_SayFreeDelegate != null)
             {
                 m_Evt_SayFreeDelegate(succeeded, errorCode);
-                return;
             }
         }
         
         public void Evt_ResetAgent(bool succeeded, int errorCode)
         {
-            if ((m_Evt_ResetAgentDelegate != null))
+            if (m_Evt_ResetAgentDelegate != null)
             {
                 m_Evt_ResetAgentDelegate(succeeded, errorCode);
-                return;
             }
         }
         
         public void Evt_MakeCall(bool succeeded, int errorCode, string number, uint callId, int value)
         {
-            if ((m_Evt_MakeCallDelegate != null))
+            if (m_Evt_MakeCallDelegate != null)
             {
                 m_Evt_MakeCallDelegate(succeeded, errorCode, number, callId, value);
-                return;
             }
         }
         
         public void Evt_Agent_Free()
         {
-            if ((m_Evt_Agent_FreeDelegate != null))
+            if (m_Evt_Agent_FreeDelegate != null)
             {
                 m_Evt_Agent_FreeDelegate();
-                return;
             }
         }
         
         public void Evt_Line_Offering(string number, int line, uint callId, uint extra)
         {
-            if ((m_Evt_Line_OfferingDelegate != null))
+            if (m_Evt_Line_OfferingDelegate != null)
             {
                 m_Evt_Line_OfferingDelegate(number, line, callId, extra);
-                return;
             }
         }
         
         public void Evt_Line_RingBack(string number, uint callId)
         {
-            if ((m_Evt_Line_RingBackDelegate != null))
+            if (m_Evt_Line_RingBackDelegate != null)
             {
                 m_Evt_Line_RingBackDelegate(number, callId);
-                return;
             }
         }
         
         public void Evt_Line_Talk(uint callId)
         {
-            if ((m_Evt_Line_TalkDelegate != null))
+            if (m_Evt_Line_TalkDelegate != null)
             {
                 m_Evt_Line_TalkDelegate(callId);
-                return;
             }
         }
         
         public void Evt_Line_HangUp(int reason, uint callId)
         {
-            if ((m_Evt_Line_HangUpDelegate != null))
+            if (m_Evt_Line_HangUpDelegate != null)
             {
                 m_Evt_Line_HangUpDelegate(reason, callId);
-                return;
             }
         }
         
         public void Evt_AnswerCall(bool succeeded, uint callId, int errorCode)
         {
-            if ((m_Evt_AnswerCallDelegate != null))
+            if (m_Evt_AnswerCallDelegate != null)
             {
                 m_Evt_AnswerCallDelegate(succeeded, callId, errorCode);
-                return;
             }
         }
         
         public void Evt_DropCall(bool succeeded, int reason, uint callId, int errorCode)
         {
-            if ((m_Evt_DropCallDelegate != null))
+            if (m_Evt_DropCallDelegate != null)
             {
                 m_Evt_DropCallDelegate(succeeded, reason, callId, errorCode);
-                return;
             }
         }
         
         public void Evt_MuteOn(bool succeeded, uint callId, int errorCode)
         {
-            if ((m_Evt_MuteOnDelegate != null))
+            if (m_Evt_MuteOnDelegate != null)
             {
                 m_Evt_MuteOnDelegate(succeeded, callId, errorCode);
-                return;
             }
         }
         
         public void Evt_MuteOff(bool succeeded, uint callId, int errorCode)
         {
-            if ((m_Evt_MuteOffDelegate != null))
+            if (m_Evt_MuteOffDelegate != null)
             {
                 m_Evt_MuteOffDelegate(succeeded, callId, errorCode);
-                return;
             }
         }
         
         public void Evt_Hold(bool succeeded, uint callId, int errorCode)
         {
-            if ((m_Evt_HoldDelegate != null))
+            if (m_Evt_HoldDelegate != null)
             {
                 m_Evt_HoldDelegate(succeeded, callId, errorCode);
-                return;
             }
         }
         
         public void Evt_Retrieve(bool succeeded, uint callId, int errorCode)
         {
-            if ((m_Evt_RetrieveDelegate != null))
+            if (m_Evt_RetrieveDelegate != null)
             {
                 m_Evt_RetrieveDelegate(succeeded, callId, errorCode);
-                return;
             }
         }
         
         public void Evt_Instead(bool succeeded, uint callId, int errorCode)
         {
-            if ((m_Evt_InsteadDelegate != null))
+            if (m_Evt_InsteadDelegate != null)
             {
                 m_Evt_InsteadDelegate(succeeded, callId, errorCode);
-                return;
             }
         }
         
         public void Evt_CallInQueue_Changed(int count)
         {
-            if ((m_Evt_CallInQueue_ChangedDelegate != null))
+            if (m_Evt_CallInQueue_ChangedDelegate != null)
             {
                 m_Evt_CallInQueue_ChangedDelegate(count);
-                return;
             }
         }
         
         public void Evt_AllCallInQueue_Changed(string queueInfo)
         {
-            if ((m_Evt_AllCallInQueue_ChangedDelegate != null))
+            if (m_Evt_AllCallInQueue_ChangedDelegate != null)
             {
                 m_Evt_AllCallInQueue_ChangedDelegate(queueInfo);
-                return;
             }
         }
         
         public void Evt_RecordInform(string fileName, uint callId)
         {
-            if ((m_Evt_RecordInformDelegate != null))
+            if (m_Evt_RecordInformDelegate != null)
             {
                 m_Evt_RecordInformDelegate(fileName, callId);
-                return;
             }
         }
         
         public void Evt_Transfer(bool succeeded, uint callId, int errorCode)
         {
-            if ((m_Evt_TransferDelegate != null))
+            if (m_Evt_TransferDelegate != null)
             {
                 m_Evt_TransferDelegate(succeeded, callId, errorCode);
-                return;
             }
         }
         
         public void Evt_CancelTransfer(bool succeeded, uint callId, int errorCode)
         {
-            if ((m_Evt_CancelTransferDelegate != null))
+            if (m_Evt_CancelTransferDelegate != null)
             {
                 m_Evt_CancelTransferDelegate(succeeded, callId, errorCode);
-                return;
             }
         }
         
         public void Evt_TransferToIvr(bool succeeded, uint callId, int errorCode)
         {
-            if ((m_Evt_TransferToIvrDelegate != null))
+            if (m_Evt_TransferToIvrDelegate != null)
             {
                 m_Evt_TransferToIvrDelegate(succeeded, callId, errorCode);
-                return;
             }
         }
         
         public void Evt_Listen(bool succeeded, uint callId, int errorCode)
         {
-            if ((m_Evt_ListenDelegate != null))
+            if (m_Evt_ListenDelegate != null)
             {
                 m_Evt_ListenDelegate(succeeded, callId, errorCode);
-                return;
             }
         }
         
         public void Evt_Insert(bool succeeded, uint callId, int errorCode)
         {
-            if ((m_Evt_InsertDelegate != null))
+            if (m_Evt_InsertDelegate != null)
             {
                 m_Evt_InsertDelegate(succeeded, callId, errorCode);
-                return;
             }
         }
         
@@ -893,10 +845,10 @@ namespace GalleRix
             // FindConnectionPoint hands its result back through an out parameter, so a local
             // collects it before the field is set.
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnPoint = null;
-            // Interface ID of the outgoing event interface, built from a fixed 16-byte array.
+            // Interface ID of the outgoing event interface, _DTFBEvents.
             // FindConnectionPoint takes the ID by ref, which is why it is held in a local
             // variable.
-            System.Guid tempGuid = new System.Guid(new byte[]{0xf3, 0x9b, 0xea, 0x87, 0xf0, 0x2a, 0xd4, 0x44, 0xba, 0xfa, 0xbd, 0xba, 0xc0, 0x69, 0xae, 0x49});
+            System.Guid tempGuid = typeof(_DTFBEvents).GUID;
             // Asks the container for the connection point of that interface. Through interop, a
             // failing COM result here surfaces as an exception and leaves both fields untouched.
             m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnPoint);
