@@ -186,9 +186,7 @@ namespace AxGalleRix
                         throw new AxHost.InvalidActiveXStateException("GetAgentLinkState", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
                 
-                int pRetVal = ocx.GetAgentLinkState();
-
-                return pRetVal;
+                return ocx.GetAgentLinkState();
         }
 
         /// <summary>
@@ -211,9 +209,7 @@ namespace AxGalleRix
                         throw new AxHost.InvalidActiveXStateException("GetCallID", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
                 
-                int pRetVal = ocx.GetCallID();
-
-                return pRetVal;
+                return ocx.GetCallID();
         }
 
         /// <summary>
@@ -236,9 +232,7 @@ namespace AxGalleRix
                         throw new AxHost.InvalidActiveXStateException("GetOuterNumber", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
                 
-                string pRetVal = ocx.GetOuterNumber();
-
-                return pRetVal;
+                return ocx.GetOuterNumber();
         }
 
         /// <summary>
@@ -261,9 +255,7 @@ namespace AxGalleRix
                         throw new AxHost.InvalidActiveXStateException("GetCalleeNumber", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
                 
-                string pRetVal = ocx.GetCalleeNumber();
-
-                return pRetVal;
+                return ocx.GetCalleeNumber();
         }
 
         /// <summary>
@@ -287,9 +279,7 @@ namespace AxGalleRix
                         throw new AxHost.InvalidActiveXStateException("GetCallInQueue", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
                 
-                string pRetVal = ocx.GetCallInQueue();
-
-                return pRetVal;
+                return ocx.GetCallInQueue();
         }
 
         /// <summary>
@@ -314,9 +304,7 @@ namespace AxGalleRix
                         throw new AxHost.InvalidActiveXStateException("GetAllCallInQueue", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
                 
-                string pRetVal = ocx.GetAllCallInQueue();
-
-                return pRetVal;
+                return ocx.GetAllCallInQueue();
         }
 
         /// <summary>
@@ -339,9 +327,7 @@ namespace AxGalleRix
                         throw new AxHost.InvalidActiveXStateException("GetRecordFilePath", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
                 
-                string pRetVal = ocx.GetRecordFilePath();
-
-                return pRetVal;
+                return ocx.GetRecordFilePath();
         }
 
         /// <summary>
@@ -364,9 +350,7 @@ namespace AxGalleRix
                         throw new AxHost.InvalidActiveXStateException("GetLeaveWordFilePath", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
                 
-                string pRetVal = ocx.GetLeaveWordFilePath();
-
-                return pRetVal;
+                return ocx.GetLeaveWordFilePath();
         }
 
         /// <summary>
@@ -389,9 +373,7 @@ namespace AxGalleRix
                         throw new AxHost.InvalidActiveXStateException("GetFaxFilePath", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
                 
-                string pRetVal = ocx.GetFaxFilePath();
-
-                return pRetVal;
+                return ocx.GetFaxFilePath();
         }
 
         /// <summary>
@@ -414,9 +396,7 @@ namespace AxGalleRix
                         throw new AxHost.InvalidActiveXStateException("GetLogFileDirectory", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
                 
-                string pRetVal = ocx.GetLogFileDirectory();
-
-                return pRetVal;
+                return ocx.GetLogFileDirectory();
         }
 
         /// <summary>
@@ -443,9 +423,7 @@ namespace AxGalleRix
                         throw new AxHost.InvalidActiveXStateException("SubscribeData", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
                 
-                bool pRetVal = ocx.SubscribeData(nType, nParam);
-
-                return pRetVal;
+                return ocx.SubscribeData(nType, nParam);
         }
 
         /// <summary>
@@ -466,9 +444,7 @@ namespace AxGalleRix
                         throw new AxHost.InvalidActiveXStateException("CancelSubscribeData", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
                 
-                bool pRetVal = ocx.CancelSubscribeData(nType, nParam);
-
-                return pRetVal;
+                return ocx.CancelSubscribeData(nType, nParam);
         }
 
         /// <summary>
@@ -509,9 +485,7 @@ namespace AxGalleRix
                         throw new AxHost.InvalidActiveXStateException("GetAssociateData", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
                 
-                string pRetVal = ocx.GetAssociateData(a_sCaption);
-
-                return pRetVal;
+                return ocx.GetAssociateData(a_sCaption);
         }
 
         /// <summary>
@@ -533,9 +507,7 @@ namespace AxGalleRix
                         throw new AxHost.InvalidActiveXStateException("QueryAgentListByAlerting", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
                 
-                string pRetVal = ocx.QueryAgentListByAlerting();
-
-                return pRetVal;
+                return ocx.QueryAgentListByAlerting();
         }
 
         /// <summary>
@@ -557,9 +529,7 @@ namespace AxGalleRix
                         throw new AxHost.InvalidActiveXStateException("QueryAgentListByTalking", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
                 
-                string pRetVal = ocx.QueryAgentListByTalking();
-
-                return pRetVal;
+                return ocx.QueryAgentListByTalking();
         }
 
         /// <summary>
@@ -581,9 +551,7 @@ namespace AxGalleRix
                         throw new AxHost.InvalidActiveXStateException("QueryAgentListByBusy", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
                 
-                string pRetVal = ocx.QueryAgentListByBusy();
-
-                return pRetVal;
+                return ocx.QueryAgentListByBusy();
         }
 
         /// <summary>
@@ -605,9 +573,7 @@ namespace AxGalleRix
                         throw new AxHost.InvalidActiveXStateException("QueryAgentListByFree", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
                 
-                string pRetVal = ocx.QueryAgentListByFree();
-
-                return pRetVal;
+                return ocx.QueryAgentListByFree();
         }
 
         /// <summary>
@@ -627,9 +593,7 @@ namespace AxGalleRix
                         throw new AxHost.InvalidActiveXStateException("GetPromptByAgentState", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
                 
-                string pRetVal = ocx.GetPromptByAgentState(a_nAgentState);
-
-                return pRetVal;
+                return ocx.GetPromptByAgentState(a_nAgentState);
         }
 
         /// <summary>
@@ -649,9 +613,7 @@ namespace AxGalleRix
                         throw new AxHost.InvalidActiveXStateException("GetPromptByAgentLineState", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
                 
-                string pRetVal = ocx.GetPromptByAgentLineState(a_nAgentLineState);
-
-                return pRetVal;
+                return ocx.GetPromptByAgentLineState(a_nAgentLineState);
         }
 
         /// <summary>
@@ -671,9 +633,7 @@ namespace AxGalleRix
                         throw new AxHost.InvalidActiveXStateException("GetPromptByAgentLinkState", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
                 
-                string pRetVal = ocx.GetPromptByAgentLinkState(a_nAgentLinkState);
-
-                return pRetVal;
+                return ocx.GetPromptByAgentLinkState(a_nAgentLinkState);
         }
 
         /// <summary>
@@ -693,9 +653,7 @@ namespace AxGalleRix
                         throw new AxHost.InvalidActiveXStateException("GetPromptByBusyCode", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
                 
-                string pRetVal = ocx.GetPromptByBusyCode(a_nBusyCode);
-
-                return pRetVal;
+                return ocx.GetPromptByBusyCode(a_nBusyCode);
         }
 
         /// <summary>
@@ -715,9 +673,7 @@ namespace AxGalleRix
                         throw new AxHost.InvalidActiveXStateException("GetErrorMsg", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
                 
-                string pRetVal = ocx.GetErrorMsg(a_nErrCode);
-
-                return pRetVal;
+                return ocx.GetErrorMsg(a_nErrCode);
         }
 
         /// <summary>
@@ -1454,9 +1410,7 @@ namespace AxGalleRix
                         throw new AxHost.InvalidActiveXStateException("GetVersion", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
                 
-                string pRetVal = ocx.GetVersion();
-
-                return pRetVal;
+                return ocx.GetVersion();
         }
 
         /// <summary>
@@ -1476,9 +1430,7 @@ namespace AxGalleRix
                         throw new AxHost.InvalidActiveXStateException("GetAutoReconnect", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
                 
-                bool pRetVal = ocx.GetAutoReconnect();
-
-                return pRetVal;
+                return ocx.GetAutoReconnect();
         }
 
         /// <summary>
@@ -1498,9 +1450,7 @@ namespace AxGalleRix
                         throw new AxHost.InvalidActiveXStateException("GetAutoAnswer", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
                 
-                bool pRetVal = ocx.GetAutoAnswer();
-
-                return pRetVal;
+                return ocx.GetAutoAnswer();
         }
 
         /// <summary>
@@ -1520,9 +1470,7 @@ namespace AxGalleRix
                         throw new AxHost.InvalidActiveXStateException("GetAgentInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
                 
-                string pRetVal = ocx.GetAgentInfo();
-
-                return pRetVal;
+                return ocx.GetAgentInfo();
         }
 
         /// <summary>
@@ -1560,9 +1508,7 @@ namespace AxGalleRix
                         throw new AxHost.InvalidActiveXStateException("GetAgentState", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
                 
-                int pRetVal = ocx.GetAgentState();
-
-                return pRetVal;
+                return ocx.GetAgentState();
         }
 
         /// <summary>
@@ -1591,9 +1537,7 @@ namespace AxGalleRix
                         throw new AxHost.InvalidActiveXStateException("GetAgentLineState", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
                 
-                int pRetVal = ocx.GetAgentLineState();
-
-                return pRetVal;
+                return ocx.GetAgentLineState();
         }
 
 
