@@ -17,7 +17,7 @@ using DrabeNix.Solmevan.BaseAgentOcx;
 
 namespace MisaVo
 {
-    public partial class MisaVoCtrl : DrabeNix.Solmevan.BaseAgentOcx.BaseAgentOCXCtrl
+    public partial class MisaVoCtrl : BaseAgentOCXCtrl
     {
         #region 事件
 
@@ -163,10 +163,10 @@ namespace MisaVo
                 // All five setters run before Login so the component signs in with the current
                 // values. Their order among themselves is not relied on.
                 axRALREREX1.SetAcdAddr(ServerIP);
-                // Port, agent ID and extension must be numeric text: "5060" becomes 5060. Text
-                // that is not a number throws FormatException, which lands in the catch before
-                // Login is reached. A null string becomes 0.
-                axRALREREX1.SetAcdPort(Convert.ToInt32(ServerPort));
+                // Agent ID and extension must be numeric text: "8001" becomes 8001. Text that is
+                // not a number throws FormatException, which lands in the catch before Login is
+                // reached. A null string becomes 0.
+                axRALREREX1.SetAcdPort(ServerPort);
                 axRALREREX1.SetAgentID(Convert.ToInt32(AgentID));
                 // The group is the only login setting handed over as the string it already is.
                 axRALREREX1.SetAgentGroup(GroupID);
@@ -389,8 +389,7 @@ namespace MisaVo
         {
             try
             {
-                int iCallID=axRALREREX1.GetCallID();
-                return iCallID.ToString();
+                return axRALREREX1.GetCallID().ToString();
             }
             catch (System.Exception ex)
             {
@@ -408,8 +407,7 @@ namespace MisaVo
         {
             try
             {
-                string callee=axRALREREX1.GetCalleeNumber();
-                return callee.ToString();
+                return axRALREREX1.GetCalleeNumber().ToString();
             }
             catch (System.Exception ex)
             {
@@ -606,7 +604,7 @@ namespace MisaVo
 
                     }
 
-                    EvtAgentLogin(sender, e.a_bFlag, sErr.ToString());
+                    EvtAgentLogin(sender, e.a_bFlag, sErr);
                 }
 
             }
@@ -639,7 +637,7 @@ namespace MisaVo
 
                     }
 
-                    EvtAgentLogout(sender, e.a_bFlag, sErr.ToString());
+                    EvtAgentLogout(sender, e.a_bFlag, sErr);
                 }
 
             }
@@ -670,7 +668,7 @@ namespace MisaVo
 
                     }
 
-                    EvtCallOut(sender, e.a_bFlag, sErr.ToString());
+                    EvtCallOut(sender, e.a_bFlag, sErr);
                 }
 
             }
@@ -700,7 +698,7 @@ namespace MisaVo
 
                     }
 
-                    EvtSetBusy(sender, e.a_bFlag, sErr.ToString());
+                    EvtSetBusy(sender, e.a_bFlag, sErr);
                 }
 
             }
@@ -730,7 +728,7 @@ namespace MisaVo
 
                     }
 
-                    EvtSetFree(sender, e.a_bFlag, sErr.ToString());
+                    EvtSetFree(sender, e.a_bFlag, sErr);
                 }
 
             }
@@ -760,7 +758,7 @@ namespace MisaVo
 
                     }
 
-                    EvtHold(sender, e.a_bFlag, sErr.ToString());
+                    EvtHold(sender, e.a_bFlag, sErr);
                 }
 
             }
@@ -790,7 +788,7 @@ namespace MisaVo
 
                     }
 
-                    EvtUnHold(sender, e.a_bFlag, sErr.ToString());
+                    EvtUnHold(sender, e.a_bFlag, sErr);
                 }
 
             }
@@ -820,7 +818,7 @@ namespace MisaVo
 
                     }
 
-                    EvtHangup(sender, e.a_bFlag, sErr.ToString());
+                    EvtHangup(sender, e.a_bFlag, sErr);
                 }
 
             }
@@ -850,7 +848,7 @@ namespace MisaVo
 
                     }
 
-                    EvtTransferToPhone(sender, e.a_bFlag, sErr.ToString());
+                    EvtTransferToPhone(sender, e.a_bFlag, sErr);
                 }
 
             }
@@ -880,7 +878,7 @@ namespace MisaVo
 
                     }
 
-                    EvtConsult(sender, e.a_bFlag, sErr.ToString());
+                    EvtConsult(sender, e.a_bFlag, sErr);
                 }
 
             }
@@ -910,7 +908,7 @@ namespace MisaVo
 
                     }
 
-                    EvtThirdParty(sender, e.a_bFlag, sErr.ToString());
+                    EvtThirdParty(sender, e.a_bFlag, sErr);
                 }
 
             }
@@ -940,7 +938,7 @@ namespace MisaVo
 
                     }
 
-                    EvtTransferToIVR(sender, e.a_bFlag, sErr.ToString());
+                    EvtTransferToIVR(sender, e.a_bFlag, sErr);
                 }
 
             }
@@ -1073,7 +1071,7 @@ namespace MisaVo
                     {
 
                     }
-                    EvtListen(sender, e.a_bFlag, e.a_nCallID.ToString(),sErr.ToString());
+                    EvtListen(sender, e.a_bFlag, e.a_nCallID.ToString(),sErr);
                 }
 
             }
@@ -1102,7 +1100,7 @@ namespace MisaVo
                     {
 
                     }
-                    EvtInsert(sender, e.a_bFlag, e.a_nCallID.ToString(), sErr.ToString());
+                    EvtInsert(sender, e.a_bFlag, e.a_nCallID.ToString(), sErr);
                 }
 
             }
@@ -1131,7 +1129,7 @@ namespace MisaVo
                     {
 
                     }
-                    EvtInstead(sender, e.a_bFlag, e.a_nCallID.ToString(), sErr.ToString());
+                    EvtInstead(sender, e.a_bFlag, e.a_nCallID.ToString(), sErr);
                 }
 
             }
@@ -1160,7 +1158,7 @@ namespace MisaVo
                     {
 
                     }
-                    EvtIntercept(sender, e.a_bFlag, e.a_nCallID.ToString(), sErr.ToString());
+                    EvtIntercept(sender, e.a_bFlag, e.a_nCallID.ToString(), sErr);
                 }
 
             }
@@ -1189,7 +1187,7 @@ namespace MisaVo
                     {
 
                     }
-                    EvtBreak(sender, e.a_bFlag, e.a_nCallID.ToString(), sErr.ToString());
+                    EvtBreak(sender, e.a_bFlag, e.a_nCallID.ToString(), sErr);
                 }
 
             }
@@ -1219,7 +1217,7 @@ namespace MisaVo
                     {
 
                     }
-                    EvtForceAgentOut(sender, e.a_bFlag, sErr.ToString());
+                    EvtForceAgentOut(sender, e.a_bFlag, sErr);
                 }
 
             }
@@ -1249,7 +1247,7 @@ namespace MisaVo
                     {
 
                     }
-                    EvtForceAgentState(sender, e.a_bFlag, e.a_nCallID.ToString(), sErr.ToString());
+                    EvtForceAgentState(sender, e.a_bFlag, e.a_nCallID.ToString(), sErr);
                 }
 
             }
