@@ -87,8 +87,8 @@ namespace DrabeNix.Solmevan.SeatFrame
             this.重启ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.系统设置ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.基础设置ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.日志管理ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.启动设置ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.系统调试ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.关于ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.label9 = new System.Windows.Forms.Label();
             this.label10 = new System.Windows.Forms.Label();
             this.txtThirdPartyPhone1 = new DrabeNix.DrabeNixControl.HYTextBoxEx.TextBoxEx();
@@ -854,8 +854,8 @@ namespace DrabeNix.Solmevan.SeatFrame
             // 
             this.系统设置ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.基础设置ToolStripMenuItem,
-            this.日志管理ToolStripMenuItem,
-            this.启动设置ToolStripMenuItem});
+            this.系统调试ToolStripMenuItem,
+            this.关于ToolStripMenuItem});
             this.系统设置ToolStripMenuItem.Image = global::DrabeNix.Solmevan.SeatFrame.Properties.Resources.rosette;
             this.系统设置ToolStripMenuItem.Name = "系统设置ToolStripMenuItem";
             this.系统设置ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.X)));
@@ -871,23 +871,23 @@ namespace DrabeNix.Solmevan.SeatFrame
             this.基础设置ToolStripMenuItem.Text = "基础设置";
             this.基础设置ToolStripMenuItem.Click += new System.EventHandler(this.BaseConfigToolStripMenuItem_Click);
             // 
-            // 日志管理ToolStripMenuItem
+            // 系统调试ToolStripMenuItem
             // 
-            this.日志管理ToolStripMenuItem.Image = global::DrabeNix.Solmevan.SeatFrame.Properties.Resources.paste_plain;
-            this.日志管理ToolStripMenuItem.Name = "日志管理ToolStripMenuItem";
-            this.日志管理ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.R)));
-            this.日志管理ToolStripMenuItem.Size = new System.Drawing.Size(169, 22);
-            this.日志管理ToolStripMenuItem.Text = "系统调试";
-            this.日志管理ToolStripMenuItem.Click += new System.EventHandler(this.DebugInfoToolStripMenuItem_Click);
+            this.系统调试ToolStripMenuItem.Image = global::DrabeNix.Solmevan.SeatFrame.Properties.Resources.paste_plain;
+            this.系统调试ToolStripMenuItem.Name = "系统调试ToolStripMenuItem";
+            this.系统调试ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.R)));
+            this.系统调试ToolStripMenuItem.Size = new System.Drawing.Size(169, 22);
+            this.系统调试ToolStripMenuItem.Text = "系统调试";
+            this.系统调试ToolStripMenuItem.Click += new System.EventHandler(this.DebugInfoToolStripMenuItem_Click);
             // 
-            // 启动设置ToolStripMenuItem
+            // 关于ToolStripMenuItem
             // 
-            this.启动设置ToolStripMenuItem.Image = global::DrabeNix.Solmevan.SeatFrame.Properties.Resources.about;
-            this.启动设置ToolStripMenuItem.Name = "启动设置ToolStripMenuItem";
-            this.启动设置ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.S)));
-            this.启动设置ToolStripMenuItem.Size = new System.Drawing.Size(169, 22);
-            this.启动设置ToolStripMenuItem.Text = "关于";
-            this.启动设置ToolStripMenuItem.Click += new System.EventHandler(this.AboutToolStripMenuItem_Click);
+            this.关于ToolStripMenuItem.Image = global::DrabeNix.Solmevan.SeatFrame.Properties.Resources.about;
+            this.关于ToolStripMenuItem.Name = "关于ToolStripMenuItem";
+            this.关于ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.S)));
+            this.关于ToolStripMenuItem.Size = new System.Drawing.Size(169, 22);
+            this.关于ToolStripMenuItem.Text = "关于";
+            this.关于ToolStripMenuItem.Click += new System.EventHandler(this.AboutToolStripMenuItem_Click);
             // 
             // label9
             // 
@@ -996,8 +996,8 @@ namespace DrabeNix.Solmevan.SeatFrame
         private DrabeNix.DrabeNixControl.HYMenuStripEx.MenuStripEx menuStrip_Title;
         private System.Windows.Forms.ToolStripMenuItem 系统设置ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 基础设置ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem 日志管理ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem 启动设置ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 系统调试ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 关于ToolStripMenuItem;
         private DrabeNix.DrabeNixControl.HYPanelEx.PanelEx panelAgentBar;
         private DrabeNix.DrabeNixControl.HYGroupBoxEx.GroupBoxEx groupBoxEx1;
         private DrabeNix.DrabeNixControl.HYTextBoxEx.TextBoxEx txtAgentID;

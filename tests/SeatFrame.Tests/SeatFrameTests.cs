@@ -44,7 +44,7 @@ namespace SeatFrame.Tests
         {
             using (var frame = Shown(new DrabeNix.Solmevan.SeatFrame.SeatFrame()))
             {
-                ((ToolStripMenuItem)Field(frame, "启动设置ToolStripMenuItem")).PerformClick();
+                ((ToolStripMenuItem)Field(frame, "关于ToolStripMenuItem")).PerformClick();
                 using (var about = Application.OpenForms.OfType<AboutForm>().Single())
                 {
                     Assert.Equal("产品：DrabeNix.Solmevan.SeatFrame", ((Label)Field(about, "lbProduct")).Text);
