@@ -89,16 +89,16 @@ namespace DrabeNix.Solmevan.SeatFrame
             }
             if (Directory.GetDirectories(strPath).Length > 0)
             {
-                foreach (string str in Directory.GetDirectories(strPath))
+                foreach (string dir in Directory.GetDirectories(strPath))
                 {
-                    Directory.Delete(str, true);
+                    Directory.Delete(dir, true);
                 }
             }
             if (Directory.GetFiles(strPath).Length > 0)
             {
-                foreach (string str2 in Directory.GetFiles(strPath))
+                foreach (string file in Directory.GetFiles(strPath))
                 {
-                    File.Delete(str2);
+                    File.Delete(file);
                 }
             }
         }
@@ -114,7 +114,7 @@ namespace DrabeNix.Solmevan.SeatFrame
 
         private void InitializeComponent()
         {
-            ComponentResourceManager manager = new ComponentResourceManager(typeof(DebugConfig));
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(DebugConfig));
             this.panelEx1 = new PanelEx();
             this.groupBox1 = new GroupBox();
             this.label2 = new Label();
@@ -139,7 +139,7 @@ namespace DrabeNix.Solmevan.SeatFrame
             this.groupBox1.SuspendLayout();
             base.SuspendLayout();
             this.panelEx1.BackColor = Color.Transparent;
-            this.panelEx1.BaseColor = Color.FromArgb(0xea, 0xf7, 0xfe);
+            this.panelEx1.BaseColor = Color.FromArgb(234, 247, 254);
             this.panelEx1.BottomWidth = 1;
             this.panelEx1.Controls.Add(this.groupBox1);
             this.panelEx1.Controls.Add(this.cb_BeShowDebugWindow);
@@ -150,10 +150,10 @@ namespace DrabeNix.Solmevan.SeatFrame
             this.panelEx1.Controls.Add(this.btnSave);
             this.panelEx1.Dock = DockStyle.Fill;
             this.panelEx1.LeftWidth = 1;
-            this.panelEx1.Location = new Point(3, 0x18);
+            this.panelEx1.Location = new Point(3, 24);
             this.panelEx1.Name = "panelEx1";
             this.panelEx1.RightWidth = 1;
-            this.panelEx1.Size = new Size(0x1c5, 0x106);
+            this.panelEx1.Size = new Size(453, 262);
             this.panelEx1.TabIndex = 1;
             this.panelEx1.TopWidth = 1;
             this.groupBox1.BackColor = Color.Transparent;
@@ -169,122 +169,122 @@ namespace DrabeNix.Solmevan.SeatFrame
             this.groupBox1.Controls.Add(this.tb_ExtPhone);
             this.groupBox1.Controls.Add(this.tb_CTIServerIP);
             this.groupBox1.Controls.Add(this.label3);
-            this.groupBox1.Location = new Point(0x10, 15);
+            this.groupBox1.Location = new Point(16, 15);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new Size(420, 0x62);
+            this.groupBox1.Size = new Size(420, 98);
             this.groupBox1.TabIndex = 14;
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "当前运行信息";
             this.label2.AutoSize = true;
-            this.label2.Location = new Point(0x11d, 0x2f);
+            this.label2.Location = new Point(285, 47);
             this.label2.Name = "label2";
-            this.label2.Size = new Size(0x29, 12);
+            this.label2.Size = new Size(41, 12);
             this.label2.TabIndex = 12;
             this.label2.Text = "技能组";
-            this.tb_AgentGroup.Location = new Point(0x14c, 0x2b);
+            this.tb_AgentGroup.Location = new Point(332, 43);
             this.tb_AgentGroup.Name = "tb_AgentGroup";
             this.tb_AgentGroup.ReadOnly = true;
-            this.tb_AgentGroup.Size = new Size(0x52, 0x15);
+            this.tb_AgentGroup.Size = new Size(82, 21);
             this.tb_AgentGroup.TabIndex = 13;
             this.label1.AutoSize = true;
-            this.label1.Location = new Point(6, 0x2f);
+            this.label1.Location = new Point(6, 47);
             this.label1.Name = "label1";
-            this.label1.Size = new Size(0x5f, 12);
+            this.label1.Size = new Size(95, 12);
             this.label1.TabIndex = 12;
             this.label1.Text = "坐席：     工号";
-            this.tb_AgentID.Location = new Point(0x6f, 0x2b);
+            this.tb_AgentID.Location = new Point(111, 43);
             this.tb_AgentID.Name = "tb_AgentID";
             this.tb_AgentID.ReadOnly = true;
-            this.tb_AgentID.Size = new Size(0x3f, 0x15);
+            this.tb_AgentID.Size = new Size(63, 21);
             this.tb_AgentID.TabIndex = 13;
-            this.tb_CTIServerPort.Location = new Point(0xf6, 0x10);
+            this.tb_CTIServerPort.Location = new Point(246, 16);
             this.tb_CTIServerPort.Name = "tb_CTIServerPort";
             this.tb_CTIServerPort.ReadOnly = true;
-            this.tb_CTIServerPort.Size = new Size(0x31, 0x15);
+            this.tb_CTIServerPort.Size = new Size(49, 21);
             this.tb_CTIServerPort.TabIndex = 13;
             this.label6.AutoSize = true;
-            this.label6.Location = new Point(6, 0x4a);
+            this.label6.Location = new Point(6, 74);
             this.label6.Name = "label6";
-            this.label6.Size = new Size(0x4d, 12);
+            this.label6.Size = new Size(77, 12);
             this.label6.TabIndex = 12;
             this.label6.Text = "最近登录时间";
             this.label5.AutoSize = true;
-            this.label5.Location = new Point(0xb2, 0x2f);
+            this.label5.Location = new Point(178, 47);
             this.label5.Name = "label5";
-            this.label5.Size = new Size(0x1d, 12);
+            this.label5.Size = new Size(29, 12);
             this.label5.TabIndex = 12;
             this.label5.Text = "分机";
             this.label4.AutoSize = true;
-            this.label4.Location = new Point(0xd3, 20);
+            this.label4.Location = new Point(211, 20);
             this.label4.Name = "label4";
-            this.label4.Size = new Size(0x1d, 12);
+            this.label4.Size = new Size(29, 12);
             this.label4.TabIndex = 12;
             this.label4.Text = "Port";
-            this.tb_LastLoginOKTime.Location = new Point(0x6f, 70);
+            this.tb_LastLoginOKTime.Location = new Point(111, 70);
             this.tb_LastLoginOKTime.Name = "tb_LastLoginOKTime";
             this.tb_LastLoginOKTime.ReadOnly = true;
-            this.tb_LastLoginOKTime.Size = new Size(0xa5, 0x15);
+            this.tb_LastLoginOKTime.Size = new Size(165, 21);
             this.tb_LastLoginOKTime.TabIndex = 13;
-            this.tb_ExtPhone.Location = new Point(0xd5, 0x2b);
+            this.tb_ExtPhone.Location = new Point(213, 43);
             this.tb_ExtPhone.Name = "tb_ExtPhone";
             this.tb_ExtPhone.ReadOnly = true;
-            this.tb_ExtPhone.Size = new Size(0x3f, 0x15);
+            this.tb_ExtPhone.Size = new Size(63, 21);
             this.tb_ExtPhone.TabIndex = 13;
-            this.tb_CTIServerIP.Location = new Point(0x6f, 0x10);
+            this.tb_CTIServerIP.Location = new Point(111, 16);
             this.tb_CTIServerIP.Name = "tb_CTIServerIP";
             this.tb_CTIServerIP.ReadOnly = true;
-            this.tb_CTIServerIP.Size = new Size(100, 0x15);
+            this.tb_CTIServerIP.Size = new Size(100, 21);
             this.tb_CTIServerIP.TabIndex = 13;
             this.label3.AutoSize = true;
             this.label3.Location = new Point(6, 20);
             this.label3.Name = "label3";
-            this.label3.Size = new Size(0x59, 12);
+            this.label3.Size = new Size(89, 12);
             this.label3.TabIndex = 12;
             this.label3.Text = "ACDServer： IP";
             this.cb_BeShowDebugWindow.AutoSize = true;
             this.cb_BeShowDebugWindow.BackColor = Color.Transparent;
-            this.cb_BeShowDebugWindow.Location = new Point(0x106, 0x9e);
+            this.cb_BeShowDebugWindow.Location = new Point(262, 158);
             this.cb_BeShowDebugWindow.Name = "cb_BeShowDebugWindow";
-            this.cb_BeShowDebugWindow.Size = new Size(120, 0x10);
+            this.cb_BeShowDebugWindow.Size = new Size(120, 16);
             this.cb_BeShowDebugWindow.TabIndex = 11;
             this.cb_BeShowDebugWindow.Text = "是否显示调试窗口";
             this.cb_BeShowDebugWindow.UseVisualStyleBackColor = false;
             this.cb_BeShowLogWindows.AutoSize = true;
             this.cb_BeShowLogWindows.BackColor = Color.Transparent;
-            this.cb_BeShowLogWindows.Location = new Point(0x10, 0x9e);
+            this.cb_BeShowLogWindows.Location = new Point(16, 158);
             this.cb_BeShowLogWindows.Name = "cb_BeShowLogWindows";
-            this.cb_BeShowLogWindows.Size = new Size(120, 0x10);
+            this.cb_BeShowLogWindows.Size = new Size(120, 16);
             this.cb_BeShowLogWindows.TabIndex = 11;
             this.cb_BeShowLogWindows.Text = "是否显示日志窗口";
             this.cb_BeShowLogWindows.UseVisualStyleBackColor = false;
             this.cb_BeCreateLogFile.AutoSize = true;
             this.cb_BeCreateLogFile.BackColor = Color.Transparent;
-            this.cb_BeCreateLogFile.Location = new Point(0x10, 0xc2);
+            this.cb_BeCreateLogFile.Location = new Point(16, 194);
             this.cb_BeCreateLogFile.Name = "cb_BeCreateLogFile";
-            this.cb_BeCreateLogFile.Size = new Size(120, 0x10);
+            this.cb_BeCreateLogFile.Size = new Size(120, 16);
             this.cb_BeCreateLogFile.TabIndex = 11;
             this.cb_BeCreateLogFile.Text = "是否生成日志文件";
             this.cb_BeCreateLogFile.UseVisualStyleBackColor = false;
-            this.btnClose.Location = new Point(0xf9, 0xe3);
+            this.btnClose.Location = new Point(249, 227);
             this.btnClose.Name = "btnClose";
             this.btnClose.RoundStyle = RoundStyle.None;
-            this.btnClose.Size = new Size(0x4b, 0x17);
+            this.btnClose.Size = new Size(75, 23);
             this.btnClose.TabIndex = 10;
             this.btnClose.Text = "取消";
             this.btnClose.UseVisualStyleBackColor = true;
             this.btnClose.Click += new EventHandler(this.btnClose_Click);
-            this.btnClearAllLogs.Location = new Point(0x106, 190);
+            this.btnClearAllLogs.Location = new Point(262, 190);
             this.btnClearAllLogs.Name = "btnClearAllLogs";
             this.btnClearAllLogs.RoundStyle = RoundStyle.None;
-            this.btnClearAllLogs.Size = new Size(120, 0x17);
+            this.btnClearAllLogs.Size = new Size(120, 23);
             this.btnClearAllLogs.TabIndex = 9;
             this.btnClearAllLogs.Text = "清除所有日志";
             this.btnClearAllLogs.UseVisualStyleBackColor = true;
             this.btnClearAllLogs.Click += new EventHandler(this.btnClearAllLogs_Click);
-            this.btnSave.Location = new Point(0x94, 0xe3);
+            this.btnSave.Location = new Point(148, 227);
             this.btnSave.Name = "btnSave";
             this.btnSave.RoundStyle = RoundStyle.None;
-            this.btnSave.Size = new Size(0x4b, 0x17);
+            this.btnSave.Size = new Size(75, 23);
             this.btnSave.TabIndex = 9;
             this.btnSave.Text = "确定";
             this.btnSave.UseVisualStyleBackColor = true;
@@ -292,14 +292,14 @@ namespace DrabeNix.Solmevan.SeatFrame
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.CaptionFont = new Font("微软雅黑", 9f, FontStyle.Bold);
-            base.ClientSize = new Size(0x1cb, 0x121);
-            base.CloseBoxSize = new Size(0x20, 0x16);
+            base.ClientSize = new Size(459, 289);
+            base.CloseBoxSize = new Size(32, 22);
             base.Controls.Add(this.panelEx1);
-            base.Icon = (Icon)manager.GetObject("$this.Icon");
+            base.Icon = (Icon)resources.GetObject("$this.Icon");
             base.MaximizeBox = false;
-            base.MaximizeBoxSize = new Size(0x20, 0x16);
+            base.MaximizeBoxSize = new Size(32, 22);
             base.MinimizeBox = false;
-            base.MinimizeBoxSize = new Size(0x20, 0x16);
+            base.MinimizeBoxSize = new Size(32, 22);
             base.Name = "DebugConfig";
             base.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "系统调试";
