@@ -97,7 +97,7 @@ namespace DrabeNix.Solmevan.SeatFrame
         /// <returns>表示是否成功</returns>
         public  bool AssembleLogConfig(string xmlpath, string name, Hashtable para)
         {
-            Boolean blStr=false;
+            Boolean bl=false;
             try
             {
                 XmlDataDocument doc = new XmlDataDocument();
@@ -128,14 +128,14 @@ namespace DrabeNix.Solmevan.SeatFrame
                     }
                 }
                 doc.Save(xmlpath);
-                blStr = true;
+                bl = true;
             }
             catch (Exception exc)
             {
                 Logs.WriteLog(exc, "节点组装AssembleLogConfig");
-                blStr = false;
+                bl = false;
             }
-            return blStr;
+            return bl;
         }
         
 

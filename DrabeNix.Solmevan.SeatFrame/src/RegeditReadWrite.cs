@@ -108,18 +108,18 @@ namespace DrabeNix.Solmevan.SeatFrame
         {
             bool bIsExist = false;
 
-            string[] sSubKeyNames;
+            string[] sValueNames;
 
             RegistryKey rk = Registry.CurrentUser;
 
             rk = rk.OpenSubKey(strRegPath);
             // The scan is the same as in IsExistItem, but it runs over value names instead of
             // child key names.
-            sSubKeyNames = rk.GetValueNames();
+            sValueNames = rk.GetValueNames();
 
-            foreach (string skName in sSubKeyNames)
+            foreach (string sValueName in sValueNames)
             {
-                if (skName == strName)
+                if (sValueName == strName)
                 {
                     bIsExist = true;
                     break;

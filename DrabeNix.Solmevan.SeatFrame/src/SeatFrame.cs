@@ -135,7 +135,7 @@ namespace DrabeNix.Solmevan.SeatFrame
             }
             catch (Exception ex)
             {
-                AddLogs(2, "CTI服务初始化", "异常:" + ex.Message.ToString());
+                AddLogs(2, "CTI服务初始化", "异常:" + ex.Message);
             }
         }
 
@@ -887,7 +887,7 @@ namespace DrabeNix.Solmevan.SeatFrame
                 MessageBox.Show("端口号必须是数字", "签入失败！", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            bool bl = WebCall_AgentLogin(txtServerIP.Text.Trim(), port, txtAgentID.Text.Trim(), txtAgentGroup.Text.Trim());
+            WebCall_AgentLogin(txtServerIP.Text.Trim(), port, txtAgentID.Text.Trim(), txtAgentGroup.Text.Trim());
         }
 
         /// <summary>
